@@ -1,0 +1,76 @@
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using System;
+using System.Diagnostics;
+using System.Windows.Forms;
+
+namespace BrivoVio
+{
+    static class Program
+    {
+        public static string release = "2.5";
+        /// <summary>
+        /// Punto di ingresso principale dell'applicazione.
+        /// </summary>
+        [STAThread]
+        static void Main(string[] args)
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            DevExpress.Skins.SkinManager.EnableFormSkins();
+            // Exactly two arguments, user then password, take the web-service path; any other
+            // count opens the login form.
+            if (args.Length == 2)
+            {
+                WSTelreto fa = new WSTelreto();
+                try
+                {
+                    wsLogin[] u = fa.LoginUser(args[0], args[1]);
+                    // The service object is disposed here yet still used below for the release
+                    // check, so that call depends on it working after Dispose.
+                    fa.Dispose();
+                    if (u != null)
+                    {
+                        if (u.Length > 0)
+                        {
+                            // Only the first returned record's Funzione is checked; trailing
+                            // whitespace is trimmed but the comparison stays case-sensitive, so
+                            // "Admin" or "farmacia" would not match.
+                            if (u[0].Funzione.TrimEnd((char[])null).Equals("FARMACIA")
+                                || u[0].Funzione.TrimEnd((char[])null).Equals("AIR")
+                                || u[0].Funzione.TrimEnd((char[])null).Equals("PARAFARMA")
+                                || u[0].Funzione.TrimEnd((char[])null).Equals("FARMINT")
+                                || u[0].Funzione.TrimEnd((char[])null).Equals("SUPER")
+                                || u[0].Funzione.TrimEnd((char[])null).Equals("admin"))
+                            {
+                                AppRelease r = fa.ChkAppRelease("BrivoVio");
+                                if (r != null)
+                                {
+                                    // Both version strings go through Convert.ToDecimal, which
+                                    // uses the current culture; "2.5" parses as 2.5 only where '.'
+                                    // is the decimal separator.
+                                    if (System.Convert.ToDecimal(r.Versione) > System.Convert.ToDecimal(release))
+                                    {
+                                        MessageBox.Show(string.Format("Attenzione! BrivoVio non è aggiornato!\r\nScaricare ed installare la versione {0} del {1} da www.pharmadata-portal.example", r.Versione, r.Data));
+                                        System.Diagnostics.Process.Start("https://www.pharmadata-portal.example");
+                                    }
+                                    else if (System.Convert.ToDecimal(r.Versione) < System.Convert.ToDecimal(release))
+                                    {
+                                        MessageBox.Show(string.Format("Attenzione! BrivoVio {2} è una versione successiva all'ultima rilasciata!\r\nAlcune funzionalità potrebbero essere differenti rispetto alla versione {0} del {1}", r.Versione, r.Data, release));
+                                    }
+                                }
+                                // The main form opens whatever the release check finds, including
+                                // when no release record comes back.
+                                Application.Run(new ASKFORM(u[0]));
+                            }
+                        }
+                    }
+                }
+                catch (Exception)
+                {}
+            }
+            else
+                Application.Run(new Login());
+        }
+    }
+}
