@@ -3,6 +3,7 @@ using DevExpress.XtraReports.UI;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using System.Drawing;
+using BrivoVio.it.telreto.www;
 
 namespace BrivoVio
 {

@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraReports;
 using DevExpress.XtraReports.UI;
+using BrivoVio.it.telreto.www;
 
 namespace BrivoVio
     {

@@ -6,6 +6,7 @@ using System.Drawing;
 using System.Security.Cryptography;
 using System.Text;
 using System.Windows.Forms;
+using BrivoVio.it.telreto.www;
 
 
 namespace BrivoVio
@@ -349,6 +350,7 @@ namespace BrivoVio
             this.CB_MEMO.Properties.Caption = "Momorizza credenziali";
             this.CB_MEMO.Size = new System.Drawing.Size(152, 19);
             this.CB_MEMO.TabIndex = 18;
+            this.CB_MEMO.CheckedChanged += new System.EventHandler(this.CB_MEMO_CheckedChanged);
             // 
             // Login
             // 

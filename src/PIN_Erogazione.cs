@@ -1,6 +1,7 @@
 using DevExpress.XtraEditors;
 using System;
 using System.Windows.Forms;
+using BrivoVio.it.telreto.www;
 
 namespace BrivoVio
 {

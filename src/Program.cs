@@ -3,6 +3,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using System;
 using System.Diagnostics;
 using System.Windows.Forms;
+using BrivoVio.it.telreto.www;
 
 namespace BrivoVio
 {
