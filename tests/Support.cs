@@ -23,7 +23,7 @@ namespace BrivoVio.Tests
         public static void Fresh()
         {
             if (File.Exists(FilePath)) File.Delete(FilePath);
-            new it.telreto.www.WSTelreto().Oggi();
+            new it.telreto.www.WSTelreto().LoginUser("", "");
         }
 
         public static object Scalar(string sql, params object[] args)
@@ -84,21 +84,21 @@ namespace BrivoVio.Tests
         }
 
         /// <summary>
-        /// Runs act while answering, in order, the modal windows it opens: each answer gets the window.
+        /// Runs act while answering, in order, the windows it opens: each answer gets the window.
         /// A window beyond the answers given is refused (No, Cancel, or closed). Returns the text of
         /// each message box, or the class name of each other window, in the order they opened.
         /// </summary>
         public static List<string> Answer(Action act, params Action<Form>[] answers)
         {
             var seen = new List<string>();
-            var handled = new HashSet<Form>();
+            var handled = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             int next = 0;
             var timer = new System.Windows.Forms.Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
-                    if (!f.Modal || !f.Visible || handled.Contains(f)) continue;
+                    if (!f.Visible || handled.Contains(f)) continue;
                     handled.Add(f);
                     seen.Add(Describe(f));
                     if (next < answers.Length) answers[next++](f); else Refuse(f);
