@@ -600,8 +600,8 @@ namespace BrivoVio
             Directory.CreateDirectory(cirsoa + "/Erogazioni");
             string filePath = string.Format("{0}/Erogazioni/{1}{2}{3}.csv", cirsoa, DateTime.Now.Day.ToString().PadLeft(2, '0'), DateTime.Now.Month.ToString().PadLeft(2, '0'), DateTime.Now.Year);
             int prodotti = 0;
-            // Lines are appended to one file per day. A file that received no lines is deleted, so
-            // days with no changes leave no file behind.
+            // Lines are appended to one file per day. A file still empty is deleted, so days with
+            // no changes leave no file behind.
             using (StreamWriter sw = new StreamWriter(filePath, true))
                 {
                 for (int i = 0; i < lista.Length; i++)
@@ -618,7 +618,7 @@ namespace BrivoVio
                         }
                     }
                 sw.Close();
-                if (prodotti == 0)
+                if (prodotti == 0 && new FileInfo(filePath).Length == 0)
                     {
                     File.Delete(filePath);
                     }
@@ -1077,7 +1077,6 @@ namespace BrivoVio
             // 
             this.BT_CLOSEWINDOW.AllowFocus = false;
             this.BT_CLOSEWINDOW.CausesValidation = false;
-            this.BT_CLOSEWINDOW.DialogResult = System.Windows.Forms.DialogResult.Abort;
             this.BT_CLOSEWINDOW.Image = global::BrivoVio.Properties.Resources.esci;
             this.BT_CLOSEWINDOW.Location = new System.Drawing.Point(854, 616);
             this.BT_CLOSEWINDOW.Name = "BT_CLOSEWINDOW";

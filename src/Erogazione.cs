@@ -111,7 +111,6 @@ namespace BrivoVio
 
             for (i = 0; i < m_Erogazione.Prodotti.Length; i++)
             {
-                int up = Convert.ToInt32(m_Erogazione.Prodotti[i].Unita);
                 // Grid row i is read as product i, so the grid must list the products in array
                 // order.
                 unita = (string)gridView1.GetRowCellValue(i, "Unita");

@@ -150,8 +150,8 @@ namespace BrivoVio
             System.IO.Directory.CreateDirectory(FileFattura);
             // The file name is IT + partita IVA + "_" + pharmacy code padded to five digits, e.g.
             // code "123" gives IT<piva>_00123.xml. Printing again for the same month overwrites
-            // it.
-            FileFattura += string.Format("/IT{0}_{1}.xml", m_farmacia.Piva, m_farmacia.Codice.PadLeft(5, '0'));
+            // it. Users with no pharmacy of their own (SUPER, admin, AIR) get no file name.
+            if (m_farmacia != null) FileFattura += string.Format("/IT{0}_{1}.xml", m_farmacia.Piva, m_farmacia.Codice.PadLeft(5, '0'));
 
 
             // trasferisco il file fatturapa_v1.2.xsl nella cartella fattura se non c'è

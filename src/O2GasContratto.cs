@@ -15,12 +15,14 @@ namespace BrivoVio
         private XRLabel LB_BOMBOLA;
         private XRLabel LB_CONSEGNA;
         private XRLabel LB_TESTO;
+        private XRLabel LB_TESTO2;
+        private XRLabel LB_TESTO3;
         private XRLabel LB_FIRME;
 
         public O2GasContratto(O2Gas bombola)
         {
             InitializeComponent();
-            LB_FARMACIA.Text = string.Format("Comodante: farmacia {0}", bombola.Farmacia == null ? "" : bombola.Farmacia.Ragsoc);
+            LB_FARMACIA.Text = string.Format("Comodante: {0}", bombola.Farmacia == null ? "" : bombola.Farmacia.Ragsoc);
             Assistito p = bombola.Paziente;
             if (p != null)
                 LB_PAZIENTE.Text = string.Format("Comodatario: {0}, C.F. {1}, nato/a a {2} ({3}) il {4}, residente in {5}, {6} {7} ({8}), tel. {9}",
@@ -41,12 +43,14 @@ namespace BrivoVio
             this.LB_BOMBOLA = new XRLabel();
             this.LB_CONSEGNA = new XRLabel();
             this.LB_TESTO = new XRLabel();
+            this.LB_TESTO2 = new XRLabel();
+            this.LB_TESTO3 = new XRLabel();
             this.LB_FIRME = new XRLabel();
             this.LB_TITOLO.Text = "CONTRATTO DI COMODATO D'USO GRATUITO DI BOMBOLA DI OSSIGENO MEDICINALE";
-            this.LB_TESTO.Text = "La farmacia consegna in comodato d'uso gratuito la bombola sopra descritta, per la sola terapia del paziente indicato. "
-                + "Il comodatario si impegna a custodirla con cura, lontano da fonti di calore e da fiamme libere, a non cederla ad altri "
-                + "e a restituirla alla farmacia, anche vuota, al termine della terapia o quando gli venga richiesta. "
-                + "In caso di perdita o danneggiamento il comodatario ne risponde secondo gli articoli 1803 e seguenti del Codice Civile.";
+            this.LB_TESTO.Text = "La farmacia consegna in comodato d'uso gratuito la bombola sopra descritta, per la sola terapia del paziente indicato.";
+            this.LB_TESTO2.Text = "Il comodatario si impegna a custodirla con cura, lontano da fonti di calore e da fiamme libere, a non cederla ad altri "
+                + "e a restituirla alla farmacia, anche vuota, al termine della terapia o quando gli venga richiesta.";
+            this.LB_TESTO3.Text = "In caso di perdita o danneggiamento il comodatario ne risponde secondo gli articoli 1803 e seguenti del Codice Civile.";
             this.LB_FIRME.Text = "Firma del comodatario ____________________     Timbro e firma della farmacia ____________________";
         }
     }

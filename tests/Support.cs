@@ -49,6 +49,27 @@ namespace BrivoVio.Tests
         }
     }
 
+    /// <summary>The program's windows as the login opens them.</summary>
+    static class App
+    {
+        public static it.telreto.www.wsLogin User(string name = "farmacia") { return new it.telreto.www.WSTelreto().LoginUser(name, name)[0]; }
+
+        /// <summary>The main window as the login opens it, over a fresh sample.</summary>
+        public static ASKFORM Main(string user = "farmacia")
+        {
+            Db.Fresh();
+            var f = new ASKFORM(User(user));
+            f.Show();
+            return f;
+        }
+
+        public static void Search(ASKFORM f, string text)
+        {
+            Ui.Field<DevExpress.XtraEditors.TextEdit>(f, "TB_PTN").Text = text;
+            Ui.Call(f, "BT_OK_Click");
+        }
+    }
+
     /// <summary>
     /// Runs test bodies on one UI thread, and answers the modal windows (message boxes, dialogs,
     /// report previews) that the program opens meanwhile.

@@ -26,7 +26,7 @@ namespace DevExpress.XtraGrid
 {
     public class GridControl : Control, ISupportInitialize
     {
-        private readonly DataGridView grid = new DataGridView();
+        private readonly DataGridView grid = new KeyGrid();
         readonly Label caption = new Label { Dock = DockStyle.Top, Visible = false, TextAlign = ContentAlignment.MiddleLeft };
         readonly Label footer = new Label { Dock = DockStyle.Bottom, Visible = false, TextAlign = ContentAlignment.MiddleRight };
         object dataSource; BindingSource source; BaseView mainView;
@@ -164,7 +164,7 @@ namespace DevExpress.XtraGrid
                 ApplyStyle(dc.HeaderCell.Style, c.AppearanceHeader);
                 grid.Columns.Add(dc);
             }
-            for (int h = 0; h < order.Length; h++)
+            for (int h = 0; h < order.Length && grid.ColumnCount > 0; h++)
             {
                 grid.Rows.Add();
                 if (checks) grid.Rows[h].Cells[0].Value = ticked.Contains(RowAt(h));
@@ -280,6 +280,17 @@ namespace DevExpress.XtraGrid
             if (checks) return Enumerable.Range(0, grid.RowCount).Where(h => Equals(true, grid.Rows[h].Cells[0].Value)).ToArray();
             if (grid.MultiSelect) return grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
             return focused >= 0 && focused < order.Length ? new[] { focused } : new int[0];
+        }
+    }
+
+    // Mono gives the focus to the form's first control when it hides the editor of a cell that a key
+    // (Enter, Tab, arrows) commits, which validates that control; taking the focus first keeps it here.
+    class KeyGrid : DataGridView
+    {
+        protected override bool ProcessDialogKey(Keys keyData)
+        {
+            if (IsCurrentCellInEditMode && !Focused) Focus();
+            return base.ProcessDialogKey(keyData);
         }
     }
 
