@@ -86,7 +86,7 @@ namespace BrivoVio.Tests
         }
 
         [Fact]
-        public void NewerReleaseIsAnnouncedBeforeTheMainWindow()
+        public void NewerReleaseShowsTheUpdateMessage()
         {
             Ui.Do(() =>
             {
