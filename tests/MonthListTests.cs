@@ -15,19 +15,11 @@ namespace BrivoVio.Tests
 {
     public class MonthListTests
     {
-        static ASKFORM Main(string user)
-        {
-            var ask = new ASKFORM(new WSTelreto().LoginUser(user, user)[0]);
-            Ui.Call(ask, "ASKFORM_Load");
-            return ask;
-        }
-
         /// <summary>The month's list over a fresh sample, made as ASKFORM.BT_RIEPILOGO_Click makes it.</summary>
         static ListaErogazioni Open(string user)
         {
-            Db.Fresh();
             if (Directory.Exists("C:")) Directory.Delete("C:", true);
-            var ask = Main(user);
+            var ask = App.Main(user);
             var f = new ListaErogazioni(ask.wsf, ask.m_user, ask.m_farma, ask.m_idfarma);
             f.Show();
             return f;
@@ -102,8 +94,7 @@ namespace BrivoVio.Tests
         {
             Ui.Do(() =>
             {
-                Db.Fresh();
-                var ask = Main("farmacia");
+                var ask = App.Main();
                 string[] ids = null, numbers = null, after = null, invoiced = null, open = null;
                 string shown = null;
                 bool picker = true;

@@ -49,9 +49,7 @@ namespace BrivoVio.Tests
         {
             Ui.Do(() =>
             {
-                Db.Fresh();
-                var ask = new ASKFORM(App.User());
-                Ui.Call(ask, "ASKFORM_Load");
+                var ask = App.Main();
                 int[][] states = new int[3][];
                 Color[] giacenza = null;
                 Color esercizio = Color.Empty;
