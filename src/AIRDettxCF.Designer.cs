@@ -27,7 +27,6 @@ namespace BrivoVio
             this.colIva = new DevExpress.XtraGrid.Columns.GridColumn();
             this.colValore = new DevExpress.XtraGrid.Columns.GridColumn();
             this.LB_DATA = new DevExpress.XtraEditors.LabelControl();
-            this.BT_EXPORT = new DevExpress.XtraEditors.SimpleButton();
             this.BT_ABORT = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.GV_Assistiti)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
@@ -183,18 +182,6 @@ namespace BrivoVio
             this.LB_DATA.TabIndex = 47;
             this.LB_DATA.Text = "--/--/----";
             // 
-            // BT_EXPORT
-            // 
-            this.BT_EXPORT.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
-            this.BT_EXPORT.Appearance.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Bold);
-            this.BT_EXPORT.Appearance.Options.UseFont = true;
-            this.BT_EXPORT.Location = new System.Drawing.Point(724, 505);
-            this.BT_EXPORT.Name = "BT_EXPORT";
-            this.BT_EXPORT.Size = new System.Drawing.Size(104, 46);
-            this.BT_EXPORT.TabIndex = 58;
-            this.BT_EXPORT.Text = "ESPORTA";
-            this.BT_EXPORT.Click += new System.EventHandler(this.BT_EXPORT_Click);
-            // 
             // BT_ABORT
             // 
             this.BT_ABORT.Image = global::BrivoVio.Properties.Resources.Close;
@@ -211,7 +198,6 @@ namespace BrivoVio
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(949, 561);
             this.Controls.Add(this.BT_ABORT);
-            this.Controls.Add(this.BT_EXPORT);
             this.Controls.Add(this.LB_DATA);
             this.Controls.Add(this.GV_Assistiti);
             this.LookAndFeel.SkinName = "Office 2013";
@@ -237,7 +223,6 @@ namespace BrivoVio
         private DevExpress.XtraGrid.Columns.GridColumn colIva;
         private DevExpress.XtraGrid.Columns.GridColumn colValore;
         public DevExpress.XtraEditors.LabelControl LB_DATA;
-        private DevExpress.XtraEditors.SimpleButton BT_EXPORT;
         private DevExpress.XtraEditors.SimpleButton BT_ABORT;
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Windows.Forms;
 using BrivoVio.it.telreto.www;
 
 namespace BrivoVio
@@ -16,20 +15,6 @@ namespace BrivoVio
         private void BT_ABORT_Click(object sender, EventArgs e)
         {
             Close();
-        }
-
-        private void BT_EXPORT_Click(object sender, EventArgs e)
-        {
-            SaveFileDialog f1 = new SaveFileDialog();
-            f1.AddExtension = true;
-            f1.DefaultExt = ".csv";
-            if (f1.ShowDialog() == DialogResult.OK)
-            {
-                DevExpress.XtraPrinting.TextExportOptions options = new DevExpress.XtraPrinting.TextExportOptions();
-                options.Separator = ";";
-                options.TextExportMode = DevExpress.XtraPrinting.TextExportMode.Text;
-                GV_Assistiti.ExportToText(f1.FileName, options);
-            }
         }
     }
 }

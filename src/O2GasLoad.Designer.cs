@@ -32,14 +32,6 @@ namespace BrivoVio
             this.TB_LITRI = new DevExpress.XtraEditors.TextEdit();
             this.TB_CONTENITORE = new DevExpress.XtraEditors.TextEdit();
             this.BT_AGGIUNGI = new DevExpress.XtraEditors.SimpleButton();
-            this.GV_BOMBOLE = new DevExpress.XtraGrid.GridControl();
-            this.gridView1 = new DevExpress.XtraGrid.Views.Grid.GridView();
-            this.colDDT = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colAIC = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colSerialnum = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colLotto = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colLitri = new DevExpress.XtraGrid.Columns.GridColumn();
-            this.colContenitore = new DevExpress.XtraGrid.Columns.GridColumn();
             this.BT_CLOSE = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.TB_DDT.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.DE_DATACARICO.Properties)).BeginInit();
@@ -48,8 +40,6 @@ namespace BrivoVio
             ((System.ComponentModel.ISupportInitialize)(this.TB_LOTTO.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.TB_LITRI.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.TB_CONTENITORE.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.GV_BOMBOLE)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
             this.SuspendLayout();
             // 
             // labelControl1
@@ -175,91 +165,13 @@ namespace BrivoVio
             this.BT_AGGIUNGI.Text = "Aggiungi";
             this.BT_AGGIUNGI.Click += new System.EventHandler(this.BT_AGGIUNGI_Click);
             // 
-            // GV_BOMBOLE
-            // 
-            this.GV_BOMBOLE.Location = new System.Drawing.Point(12, 112);
-            this.GV_BOMBOLE.MainView = this.gridView1;
-            this.GV_BOMBOLE.Name = "GV_BOMBOLE";
-            this.GV_BOMBOLE.Size = new System.Drawing.Size(672, 280);
-            this.GV_BOMBOLE.TabIndex = 15;
-            this.GV_BOMBOLE.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
-            this.gridView1});
-            // 
-            // gridView1
-            // 
-            this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
-            this.colDDT,
-            this.colAIC,
-            this.colSerialnum,
-            this.colLotto,
-            this.colLitri,
-            this.colContenitore});
-            this.gridView1.GridControl = this.GV_BOMBOLE;
-            this.gridView1.Name = "gridView1";
-            this.gridView1.OptionsBehavior.Editable = false;
-            this.gridView1.OptionsView.ShowGroupPanel = false;
-            // 
-            // colDDT
-            // 
-            this.colDDT.Caption = "DDT";
-            this.colDDT.FieldName = "DDT";
-            this.colDDT.Name = "colDDT";
-            this.colDDT.Visible = true;
-            this.colDDT.VisibleIndex = 0;
-            this.colDDT.Width = 100;
-            // 
-            // colAIC
-            // 
-            this.colAIC.Caption = "AIC";
-            this.colAIC.FieldName = "AIC";
-            this.colAIC.Name = "colAIC";
-            this.colAIC.Visible = true;
-            this.colAIC.VisibleIndex = 1;
-            this.colAIC.Width = 100;
-            // 
-            // colSerialnum
-            // 
-            this.colSerialnum.Caption = "Matricola";
-            this.colSerialnum.FieldName = "Serialnum";
-            this.colSerialnum.Name = "colSerialnum";
-            this.colSerialnum.Visible = true;
-            this.colSerialnum.VisibleIndex = 2;
-            this.colSerialnum.Width = 140;
-            // 
-            // colLotto
-            // 
-            this.colLotto.Caption = "Lotto";
-            this.colLotto.FieldName = "Lotto";
-            this.colLotto.Name = "colLotto";
-            this.colLotto.Visible = true;
-            this.colLotto.VisibleIndex = 3;
-            this.colLotto.Width = 120;
-            // 
-            // colLitri
-            // 
-            this.colLitri.Caption = "Litri";
-            this.colLitri.FieldName = "Litri";
-            this.colLitri.Name = "colLitri";
-            this.colLitri.Visible = true;
-            this.colLitri.VisibleIndex = 4;
-            this.colLitri.Width = 70;
-            // 
-            // colContenitore
-            // 
-            this.colContenitore.Caption = "Contenitore";
-            this.colContenitore.FieldName = "Contenitore";
-            this.colContenitore.Name = "colContenitore";
-            this.colContenitore.Visible = true;
-            this.colContenitore.VisibleIndex = 5;
-            this.colContenitore.Width = 130;
-            // 
             // BT_CLOSE
             // 
             this.BT_CLOSE.Image = global::BrivoVio.Properties.Resources.Close;
-            this.BT_CLOSE.Location = new System.Drawing.Point(580, 402);
+            this.BT_CLOSE.Location = new System.Drawing.Point(580, 112);
             this.BT_CLOSE.Name = "BT_CLOSE";
             this.BT_CLOSE.Size = new System.Drawing.Size(104, 46);
-            this.BT_CLOSE.TabIndex = 16;
+            this.BT_CLOSE.TabIndex = 15;
             this.BT_CLOSE.Text = "Chiudi";
             this.BT_CLOSE.Click += new System.EventHandler(this.BT_CLOSE_Click);
             // 
@@ -267,9 +179,8 @@ namespace BrivoVio
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(696, 460);
+            this.ClientSize = new System.Drawing.Size(696, 170);
             this.Controls.Add(this.BT_CLOSE);
-            this.Controls.Add(this.GV_BOMBOLE);
             this.Controls.Add(this.BT_AGGIUNGI);
             this.Controls.Add(this.TB_CONTENITORE);
             this.Controls.Add(this.TB_LITRI);
@@ -299,8 +210,6 @@ namespace BrivoVio
             ((System.ComponentModel.ISupportInitialize)(this.TB_LOTTO.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.TB_LITRI.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.TB_CONTENITORE.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.GV_BOMBOLE)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
         }
@@ -322,14 +231,6 @@ namespace BrivoVio
         private DevExpress.XtraEditors.TextEdit TB_LITRI;
         private DevExpress.XtraEditors.TextEdit TB_CONTENITORE;
         private DevExpress.XtraEditors.SimpleButton BT_AGGIUNGI;
-        private DevExpress.XtraGrid.GridControl GV_BOMBOLE;
-        private DevExpress.XtraGrid.Views.Grid.GridView gridView1;
-        private DevExpress.XtraGrid.Columns.GridColumn colDDT;
-        private DevExpress.XtraGrid.Columns.GridColumn colAIC;
-        private DevExpress.XtraGrid.Columns.GridColumn colSerialnum;
-        private DevExpress.XtraGrid.Columns.GridColumn colLotto;
-        private DevExpress.XtraGrid.Columns.GridColumn colLitri;
-        private DevExpress.XtraGrid.Columns.GridColumn colContenitore;
         private DevExpress.XtraEditors.SimpleButton BT_CLOSE;
     }
 }

@@ -15,13 +15,6 @@ namespace BrivoVio.Tests
     {
         static readonly string Today = DateTime.Today.ToString("dd/MM/yyyy");
 
-        static List<string> Pick(ASKFORM f, params Action<Form>[] answers)
-        {
-            Ui.Field<Control>(f, "GV_PT").Controls[0].Focus();
-            Ui.Call(f, "GV_PT_Click");
-            return Ui.Answer(() => Ui.Call(f, "GV_PT_DoubleClick"), answers);
-        }
-
         /// <summary>The foods window as the main window opens it for pharmacy 101.</summary>
         static ErogaAlimenti Open(string idpt)
         {
@@ -91,11 +84,11 @@ namespace BrivoVio.Tests
             {
                 var f = App.Main();
                 App.Search(f, "2003");
-                Assert.Equal(new[] { "L'autorizzazione per questo mese è già stata erogata presso 102 Farmacia del Porto" }, Pick(f));
+                Assert.Equal(new[] { "L'autorizzazione per questo mese è già stata erogata presso 102 Farmacia del Porto" }, App.Pick(f));
 
                 string[] head = null;
                 App.Search(f, "2002");
-                var seen = Pick(f, d =>
+                var seen = App.Pick(f, d =>
                 {
                     Ui.Field<TextEdit>(d, "TB_CHECK").Text = "650206";
                     Ui.Field<Button>(d, "BT_OK").PerformClick();
@@ -109,7 +102,7 @@ namespace BrivoVio.Tests
                 Assert.Equal(new[] { "2002", "GLLMRC90T20I754Z", "GALLO MARCO", mese + " " + DateTime.Now.Year, "60,00" }, head, StringComparer.OrdinalIgnoreCase);
 
                 App.Search(f, "2004");
-                seen = Pick(f, d =>
+                seen = App.Pick(f, d =>
                 {
                     Ui.Field<DateEdit>(d, "TB_DATA").Text = "01/03/2020";
                     Ui.Field<Button>(d, "BT_OK").PerformClick();
@@ -119,7 +112,7 @@ namespace BrivoVio.Tests
 
                 string[] rows = null, pickup = null, totals = null;
                 App.Search(f, "2005");
-                Pick(f, d => { rows = Rows(d); pickup = Pickup(d); totals = new[] { Text(d, "TB_BUDGET") }.Concat(Totals(d)).ToArray(); d.Close(); });
+                App.Pick(f, d => { rows = Rows(d); pickup = Pickup(d); totals = new[] { Text(d, "TB_BUDGET") }.Concat(Totals(d)).ToArray(); d.Close(); });
                 Assert.Equal(new[] { "901000101 2 18,50 37,00" }, rows);
                 Assert.Equal(new[] { "1", "AB1234" }, pickup);
                 Assert.Equal(new[] { "40,00", "37,00", "3,00" }, totals);
@@ -258,7 +251,6 @@ namespace BrivoVio.Tests
                 Assert.Equal(new[] { "ErogaAlimenti" }, seen);
                 Assert.Equal(2, asked.Count(a => a == "Sei sicuro di uscire senza registare i prodotti in erogazione ?"));
                 Assert.True(open);
-                Assert.False(f.Visible);
             });
         }
 

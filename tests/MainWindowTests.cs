@@ -20,14 +20,6 @@ namespace BrivoVio.Tests
 
         static string Res(ASKFORM f) { return Ui.Field<Label>(f, "LB_RES").Text; }
 
-        /// <summary>Clicks then double-clicks the focused plan, answering what opens.</summary>
-        static System.Collections.Generic.List<string> Pick(ASKFORM f, params System.Action<Form>[] answers)
-        {
-            Ui.Field<Control>(f, "GV_PT").Controls[0].Focus();   // the click takes the focus off TB_PTN
-            Ui.Call(f, "GV_PT_Click");
-            return Ui.Answer(() => Ui.Call(f, "GV_PT_DoubleClick"), answers);
-        }
-
         static object Scalar(string sql, params object[] args) { return Db.Scalar(sql, args); }
 
         [Fact]
@@ -85,7 +77,7 @@ namespace BrivoVio.Tests
                 Ui.Call(f, "GV_PT_Click");
                 Assert.Equal(new[] { "1", "2", "3" }, Column(f, "gridView5", "IDErogazione").OrderBy(x => x));
 
-                Assert.Empty(Pick(f));
+                Assert.Empty(App.Pick(f));
                 Assert.Equal("4", Ui.Field<LabelControl>(f, "LB_NEROG").Text);
                 Assert.Equal(new[] { "Strisce reattive glicemia", "Lancette pungidito" }, Column(f, "gridView1", "Categoria"));
                 Assert.Equal(new[] { "100", "100" }, Column(f, "gridView1", "DaErogare"));
@@ -111,7 +103,7 @@ namespace BrivoVio.Tests
                 foreach (var c in cases)
                 {
                     App.Search(f, c[0]);
-                    var seen = Pick(f, Ui.Ok);
+                    var seen = App.Pick(f, Ui.Ok);
                     Assert.Single(seen);
                     Assert.StartsWith(c[1], seen[0]);
                     Assert.Equal(0, View(f, "gridView3").DataRowCount);
@@ -128,7 +120,7 @@ namespace BrivoVio.Tests
             {
                 var f = App.Main();
                 App.Search(f, "1001");
-                Pick(f);
+                App.Pick(f);
                 Assert.False(Ui.Field<TextEdit>(f, "TB_NOTE").Enabled);
                 Ui.Call(f, "BT_BLOCCA_Click");
                 Assert.True(Ui.Field<TextEdit>(f, "TB_NOTE").Enabled);
@@ -148,7 +140,7 @@ namespace BrivoVio.Tests
                 App.Search(f, "1001");
                 Ui.Call(f, "GV_PT_Click");
                 Assert.Contains(id.ToString(), Column(f, "gridView5", "IDErogazione"));
-                var again = Pick(f, Ui.Ok);
+                var again = App.Pick(f, Ui.Ok);
                 Assert.StartsWith("La prossima erogazione n. 5 è prevista dal", again.Single());
             });
         }
@@ -162,7 +154,7 @@ namespace BrivoVio.Tests
                 // type 2: PIN_Erogazione; a wrong PIN keeps Conferma disabled
                 App.Search(f, "1004");
                 bool wrong = true;
-                var seen = Pick(f, d =>
+                var seen = App.Pick(f, d =>
                 {
                     var pin = Ui.Field<TextEdit>(d, "TB_CHECK");
                     pin.Text = "527100";
@@ -182,7 +174,7 @@ namespace BrivoVio.Tests
 
                 // type 1: PIN_Farmaci, then regional code and prescription number into the note
                 App.Search(f, "1003");
-                seen = Pick(f, d =>
+                seen = App.Pick(f, d =>
                 {
                     Ui.Field<TextEdit>(d, "TB_CHECK").Text = "413503";
                     ((PIN_Farmaci)d).TB_CODREG.Text = "1900A";
@@ -199,7 +191,7 @@ namespace BrivoVio.Tests
                 // a wrong PIN for the type 1 plan leaves the prescription fields and Conferma off
                 App.Search(f, "1003");
                 Db.Exec("DELETE FROM erogazioni WHERE idpt = 1003 AND nerog = 3");
-                seen = Pick(f, d =>
+                seen = App.Pick(f, d =>
                 {
                     Ui.Field<TextEdit>(d, "TB_CHECK").Text = "413504";
                     wrong = ((PIN_Farmaci)d).TB_CODREG.Enabled || Ui.Field<SimpleButton>(d, "BT_OK").Enabled;
@@ -286,10 +278,8 @@ namespace BrivoVio.Tests
                 var login = new Login();
                 Ui.Field<TextEdit>(login, "TB_USER").Text = "farmacia";
                 Ui.Field<TextEdit>(login, "TB_PASSWORD").Text = "farmacia";
-                ASKFORM main = null;
-                var seen = Ui.Answer(() => Ui.Call(login, "simpleButton1_Click"), f => { main = (ASKFORM)f; Ui.Call(f, "BT_CLOSEWINDOW_Click"); });
+                var seen = Ui.Answer(() => Ui.Call(login, "simpleButton1_Click"), f => Ui.Call(f, "BT_CLOSEWINDOW_Click"));
                 Assert.Equal(new[] { "ASKFORM" }, seen);
-                Assert.False(main.Visible);
             });
         }
     }

@@ -268,8 +268,8 @@ namespace BrivoVio.Tests
                 Load(f, "50", 1);
                 Assert.True(Enabled(f, "BT_RIEPILOGO") && Enabled(f, "BT_RIEPILOGOCF"));
                 string label = null, labelCF = null;
+                string[] patients = null;
                 File.Delete("prodotti.csv");
-                File.Delete("assistiti.csv");
                 var seen = Ui.Answer(() => Ui.Call(f, "BT_RIEPILOGO_Click"), d =>
                 {
                     label = Ui.Field<Control>(d, "LB_DATA").Text;
@@ -279,7 +279,8 @@ namespace BrivoVio.Tests
                 seen.AddRange(Ui.Answer(() => Ui.Call(f, "BT_RIEPILOGOCF_Click"), d =>
                 {
                     labelCF = Ui.Field<Control>(d, "LB_DATA").Text;
-                    Ui.Answer(() => Ui.Call(d, "BT_EXPORT_Click"), SaveAs("assistiti"));
+                    var g = Cells(d, "GV_Assistiti");
+                    patients = Enumerable.Range(0, g.RowCount).Select(r => string.Join(";", g.Rows[r].Cells.Cast<DataGridViewCell>().Select(c => c.Value))).ToArray();
                     d.Close();
                 }));
                 Assert.Equal(new[] { "AIRDettaglio", "AIRDettxCF" }, seen);
@@ -295,10 +296,9 @@ namespace BrivoVio.Tests
                     "901000063;8000000000066;CRACKERS SENZA GLUTINE 200G;1;3,10;10,00;2,82;3,10",
                     "901000101;8000000000103;LATTE ARTIFICIALE 1 800G;2;18,50;4,00;35,58;37,00" }, File.ReadAllLines("prodotti.csv"));
                 Assert.Equal(new[] {
-                    "Codice fiscale;Assistito;Erogazioni;Confezioni;Imponibile;IVA;Lordo",
                     "SPSNNA85M41I754D;ESPOSITO ANNA;1;11;35,48;1,42;36,90",
                     "GLLMRC90T20I754Z;GALLO MARCO;1;9;30,70;1,40;32,10",
-                    "GRCSFA24A41I754M;GRECO SOFIA;1;2;35,58;1,42;37,00" }, File.ReadAllLines("assistiti.csv"));
+                    "GRCSFA24A41I754M;GRECO SOFIA;1;2;35,58;1,42;37,00" }, patients);
             });
         }
 

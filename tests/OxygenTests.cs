@@ -89,7 +89,6 @@ namespace BrivoVio.Tests
             {
                 Db.Fresh();
                 var o2 = Gassoso();
-                int rows = 0;
                 string[] messages = null;
                 var seen = Ui.Answer(() => Ui.Call(o2, "BT_LOADBOLLE_Click"), f =>
                 {
@@ -107,12 +106,10 @@ namespace BrivoVio.Tests
                     Ui.Call(f, "BT_AGGIUNGI_Click");
                     Set(f, "TB_SERIALNUM", "SN-N002");
                     Ui.Call(f, "BT_AGGIUNGI_Click");
-                    rows = View(f, "GV_BOMBOLE").DataRowCount;
                     Ui.Call(f, "BT_CLOSE_Click");
                 });
                 Assert.Equal(new[] { "O2GasLoad" }, seen);
                 Assert.Equal(new[] { "Inserire il codice AIC e la matricola della bombola", "I litri devono essere un numero intero" }, messages);
-                Assert.Equal(2, rows);
                 Assert.Equal(new[] { 1, 2, 3, 11, 12 }, Ids(o2));
                 var v = View(o2, "GV_PRODOTTI");
                 Assert.Equal("SN-N002 DDT-0300 " + Today + " 2000", string.Join(" ", new[] { "Serialnum", "DDT", "Data_carico", "Litri" }.Select(c => v.GetRowCellValue(4, c))));

@@ -68,6 +68,14 @@ namespace BrivoVio.Tests
             Ui.Field<DevExpress.XtraEditors.TextEdit>(f, "TB_PTN").Text = text;
             Ui.Call(f, "BT_OK_Click");
         }
+
+        /// <summary>Clicks then double-clicks the focused plan, answering what opens.</summary>
+        public static List<string> Pick(ASKFORM f, params Action<Form>[] answers)
+        {
+            Ui.Field<Control>(f, "GV_PT").Controls[0].Focus();   // the click takes the focus off TB_PTN
+            Ui.Call(f, "GV_PT_Click");
+            return Ui.Answer(() => Ui.Call(f, "GV_PT_DoubleClick"), answers);
+        }
     }
 
     /// <summary>

@@ -10,7 +10,7 @@ namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True, False }
     public enum HorzAlignment { Near, Center, Far }
-    public enum FormatType { None, Numeric, DateTime }
+    public enum FormatType { None, Numeric }
 
     public class AppearanceOptions
     {
@@ -41,8 +41,6 @@ namespace DevExpress.Utils
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
     }
-
-    public class AppearanceObjectEx : AppearanceObject { }
 
     public class FormatInfo
     {
@@ -89,7 +87,7 @@ namespace DevExpress.XtraPrinting
 
 namespace DevExpress.Stub.Internal
 {
-    // Reads and writes public members of data objects by name, and formats values as shown.
+    // Reads and writes public properties of data objects by name, and formats values as shown.
     static class Reflect
     {
         const BindingFlags Pub = BindingFlags.Public | BindingFlags.Instance;
@@ -97,57 +95,39 @@ namespace DevExpress.Stub.Internal
         public static object Get(object row, string name)
         {
             if (row == null || string.IsNullOrEmpty(name)) return null;
-            Type t = row.GetType();
-            PropertyInfo p = t.GetProperty(name, Pub);
-            if (p != null && p.GetIndexParameters().Length == 0) return p.GetValue(row, null);
-            FieldInfo f = t.GetField(name, Pub);
-            return f?.GetValue(row);
+            return row.GetType().GetProperty(name, Pub)?.GetValue(row, null);
         }
 
-        // Converts text to the member's type (strings stay strings); false when it cannot.
+        // Converts text to the property's type (strings stay strings, empty text is the type's
+        // default); false when it cannot.
         public static bool Set(object row, string name, string text)
         {
             if (row == null || string.IsNullOrEmpty(name)) return false;
-            Type t = row.GetType();
-            PropertyInfo p = t.GetProperty(name, Pub);
-            FieldInfo f = p == null ? t.GetField(name, Pub) : null;
-            if ((p == null || !p.CanWrite) && f == null) return false;
-            Type mt = p != null ? p.PropertyType : f.FieldType;
+            PropertyInfo p = row.GetType().GetProperty(name, Pub);
+            if (p == null || !p.CanWrite) return false;
+            Type mt = p.PropertyType;
             object v;
-            try { v = Convert(text, mt); } catch (Exception) { return false; }
-            if (p != null) p.SetValue(row, v, null); else f.SetValue(row, v);
+            try { v = mt == typeof(string) ? text : string.IsNullOrEmpty(text) ? Activator.CreateInstance(mt) : System.Convert.ChangeType(text, mt, CultureInfo.CurrentCulture); }
+            catch (Exception) { return false; }
+            p.SetValue(row, v, null);
             return true;
         }
 
-        static object Convert(string text, Type mt)
-        {
-            if (mt == typeof(string) || mt == typeof(object)) return text;
-            Type u = Nullable.GetUnderlyingType(mt);
-            if (string.IsNullOrEmpty(text)) return (u != null || !mt.IsValueType) ? null : Activator.CreateInstance(mt);
-            u = u ?? mt;
-            if (u.IsEnum) return Enum.Parse(u, text);
-            return System.Convert.ChangeType(text, u, CultureInfo.CurrentCulture);
-        }
+        public static bool IsScalar(object v) => v == null || v is string || v is decimal || v.GetType().IsPrimitive;
 
-        public static bool IsScalar(object v) =>
-            v == null || v is string || v is DateTime || v is decimal || v.GetType().IsPrimitive || v.GetType().IsEnum;
-
-        // Public instance properties and fields, in declaration order, as (name, value).
+        // Public properties, in declaration order, as (name, value).
         public static System.Collections.Generic.IEnumerable<Tuple<string, object>> Members(object o)
         {
-            foreach (PropertyInfo p in o.GetType().GetProperties(Pub))
-                if (p.GetIndexParameters().Length == 0 && p.CanRead) yield return Tuple.Create(p.Name, p.GetValue(o, null));
-            foreach (FieldInfo f in o.GetType().GetFields(Pub))
-                yield return Tuple.Create(f.Name, f.GetValue(o));
+            foreach (PropertyInfo p in o.GetType().GetProperties(Pub)) yield return Tuple.Create(p.Name, p.GetValue(o, null));
         }
 
         // The rows of a data source: BindingSource list, array/list (null slots kept), single
-        // object; a Type (designer typeof) or null gives none.
+        // object; null gives none.
         public static ArrayList Rows(object ds)
         {
             var rows = new ArrayList();
             if (ds is System.Windows.Forms.BindingSource bs) ds = bs.List;
-            if (ds == null || ds is Type) return rows;
+            if (ds == null) return rows;
             if (ds is IEnumerable e && !(ds is string)) { foreach (object o in e) rows.Add(o); }
             else rows.Add(ds);
             return rows;
@@ -156,11 +136,9 @@ namespace DevExpress.Stub.Internal
         // Display text: "n2" style or "{0:n2}" composite format strings, as the format type asks.
         public static string Format(DevExpress.Utils.FormatInfo fi, object v)
         {
-            if (v == null || v is DBNull) return "";
-            string f = fi?.FormatString?.Trim();
-            if (!string.IsNullOrEmpty(f) && fi.FormatType != DevExpress.Utils.FormatType.None && v is IFormattable && !(v is string))
+            string f = fi.FormatString?.Trim();
+            if (!string.IsNullOrEmpty(f) && fi.FormatType != DevExpress.Utils.FormatType.None && v is IFormattable)
                 return FormatWith(f, v);
-            if (v is DateTime d) return d.ToString("d", CultureInfo.CurrentCulture);
             return System.Convert.ToString(v, CultureInfo.CurrentCulture);
         }
 

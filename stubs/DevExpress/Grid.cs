@@ -271,7 +271,7 @@ namespace DevExpress.XtraGrid
                 catch (InvalidOperationException) { }
                 finally { syncing = false; }
             }
-            if (prev != h) (mainView as ColumnView)?.RaiseFocusedRowChanged(prev, h);
+            if (prev != h) (mainView as ColumnView)?.RaiseFocusedRowChanged(h);
         }
 
         // Ticked rows in check-box mode, selected rows in plain multi-select, otherwise the focused row.
@@ -360,8 +360,8 @@ namespace DevExpress.XtraGrid.Columns
         public int VisibleIndex { get => visibleIndex; set { visibleIndex = value; visible = value >= 0; } }
         public int Width { get; set; } = 75;
         public int MaxWidth { get; set; }
-        public AppearanceObjectEx AppearanceCell { get; } = new AppearanceObjectEx();
-        public AppearanceObjectEx AppearanceHeader { get; } = new AppearanceObjectEx();
+        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
+        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public OptionsColumnFilter OptionsFilter { get; } = new OptionsColumnFilter();
@@ -450,16 +450,16 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
         public int[] GetSelectedRows() => Linked?.Selected() ?? new int[0];
 
-        internal void RaiseFocusedRowChanged(int prev, int handle)
+        internal void RaiseFocusedRowChanged(int handle)
         {
-            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, handle));
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(handle));
         }
 
         internal string DisplayText(GridColumn column, int listSourceRow, object value)
         {
             string text = Reflect.Format(column.DisplayFormat, value);
             if (CustomColumnDisplayText == null) return text;
-            var e = new CustomColumnDisplayTextEventArgs(column, listSourceRow, value, text);
+            var e = new CustomColumnDisplayTextEventArgs(column, listSourceRow, text);
             CustomColumnDisplayText(this, e);
             return e.DisplayText;
         }
@@ -467,11 +467,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class FocusedRowChangedEventArgs : EventArgs
     {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle)
-        {
-            PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle;
-        }
-        public int PrevFocusedRowHandle { get; }
+        public FocusedRowChangedEventArgs(int focusedRowHandle) { FocusedRowHandle = focusedRowHandle; }
         public int FocusedRowHandle { get; }
     }
 
@@ -479,13 +475,12 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class CustomColumnDisplayTextEventArgs : EventArgs
     {
-        internal CustomColumnDisplayTextEventArgs(GridColumn column, int listSourceRowIndex, object value, string displayText)
+        internal CustomColumnDisplayTextEventArgs(GridColumn column, int listSourceRowIndex, string displayText)
         {
-            Column = column; ListSourceRowIndex = listSourceRowIndex; Value = value; DisplayText = displayText;
+            Column = column; ListSourceRowIndex = listSourceRowIndex; DisplayText = displayText;
         }
         public GridColumn Column { get; }
         public int ListSourceRowIndex { get; }
-        public object Value { get; }
         public string DisplayText { get; set; }
     }
 

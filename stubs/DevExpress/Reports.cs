@@ -104,6 +104,6 @@ namespace DevExpress.XtraReports.UI
             }
         }
 
-        static string Str(object v) => v is DateTime d ? d.ToString("d", CultureInfo.CurrentCulture) : Convert.ToString(v, CultureInfo.CurrentCulture);
+        static string Str(object v) => Convert.ToString(v, CultureInfo.CurrentCulture);
     }
 }

@@ -152,7 +152,7 @@ namespace DevExpress.XtraEditors.Controls
 namespace DevExpress.XtraEditors.Mask
 {
     // Values a .resx may name: stored, not enforced.
-    public enum MaskType { None, Simple, RegEx, Regular, Numeric }
+    public enum MaskType { RegEx = 1, Regular, Numeric }
 
     public class MaskProperties
     {
