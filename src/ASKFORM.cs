@@ -254,6 +254,7 @@ namespace BrivoVio
                 this.Cursor = Cursors.WaitCursor;
                 m_curPT = wsf.PD_LoadStandardPT(m_user.Prov, idprot);
                 this.Cursor = Cursors.Arrow;
+                if (m_curPT != null && String.IsNullOrEmpty(m_curPT.PT[0].Fatti)) m_curPT.PT[0].Fatti = "0";
             }
             if (m_curPT != null)
             {
@@ -296,9 +297,8 @@ namespace BrivoVio
                 {
                     case "2":       // Singola Azione
                     case "1":       // Continuativo
-                        // Fatti must be numeric here. BT_OK_Click turns an empty Fatti into "0",
-                        // but rows reached through the tax-code list are loaded again without that
-                        // default.
+                        // Fatti must be numeric here. BT_OK_Click and the reload above turn an
+                        // empty Fatti into "0".
                         if (Convert.ToInt32(m_curPT.PT[0].Fatti) >= Convert.ToInt32(m_curPT.PT[0].Prelievi))
                         {
                             this.Cursor = Cursors.Arrow;
@@ -413,8 +413,8 @@ namespace BrivoVio
                                     // Without a PIN, the take-charge button is enabled only for
                                     // type "2" plans, and only when the pharmacy has no Cessazione
                                     // value. m_farma is set only for the pharmacy roles in
-                                    // ASKFORM_Load, so other roles get null here.
-                                    if (String.IsNullOrEmpty(m_farma.Cessazione))
+                                    // ASKFORM_Load; other roles have no pharmacy to cease.
+                                    if (m_farma == null || String.IsNullOrEmpty(m_farma.Cessazione))
                                         BT_BLOCCA.Enabled = m_curPT.PT[0].Tipo.Equals("2");
 
                                 }
@@ -461,7 +461,7 @@ namespace BrivoVio
                         }
 
                        
-                        DDRErogazione[] oEroga = wsf.ListaErogazioniParaFarmaci(m_prov,m_curPT.PT[0].IDPT, null, m_Oggi.Year.ToString(),m_Oggi.Month.ToString(),m_curPT.PT[0].Branca);
+                        DDRErogazione[] oEroga = wsf.ListaErogazioniParaFarmaci(m_prov,m_curPT.PT[0].IDPT, null, m_Oggi.Year.ToString(),m_Oggi.Month.ToString(),m_curPT.PT[0].Branca) ?? new DDRErogazione[0];
                         ListaErogazioniBindingSource.DataSource = oEroga;
                         // The history for the current month is compared by display text against
                         // LB_STRUTTURA. Any row from another pharmacy blocks this month and resets
@@ -524,7 +524,7 @@ namespace BrivoVio
                         }
                         
                         
-                        ErogaAlimenti ffff = new ErogaAlimenti(wsf, m_user, m_farma.IDFARMA, m_curPT, vastrattiva,null);
+                        ErogaAlimenti ffff = new ErogaAlimenti(wsf, m_user, m_idfarma, m_curPT, vastrattiva,null);
                         ffff.ShowDialog();
 
                         break;
@@ -565,18 +565,17 @@ namespace BrivoVio
                 this.Cursor = Cursors.WaitCursor;
                 // aggiorna le unità_erogate
                 Int32 unitaerogate = 0;
-                // Edited quantities are copied from the grid by row index into Prodotti. This
-                // assumes the grid rows are in the same order and count as the Prodotti array. The
-                // grid sorts on an unbound column, which can reorder rows.
-                for (int i = 0; i < m_curPT.Prodotti.Length; i++)
-                {
-                    // Convert.ToInt32 throws on a non-numeric cell, and that happens outside the
-                    // try below.
-                    unitaerogate = Convert.ToInt32(gridView1.GetRowCellValue(i, "DaErogare"));
-                    m_curPT.Prodotti[i].DaErogare = unitaerogate.ToString();
-                }
                 try
                 {
+                    // Edited quantities are copied from the grid's data, not from its rows, into
+                    // Prodotti: the grid sorts on an unbound column, which can reorder rows. Both
+                    // arrays come from PD_LoadPTProdotti in the same order.
+                    for (int i = 0; i < m_curPT.Prodotti.Length; i++)
+                    {
+                        // Convert.ToInt32 throws on a non-numeric cell; the catch below shows it.
+                        unitaerogate = Convert.ToInt32(((PDPT_Prodotti)ProdottiPTBindingSource[i]).DaErogare);
+                        m_curPT.Prodotti[i].DaErogare = unitaerogate.ToString();
+                    }
                     LB_RES.Text = "";
                     PD_DDRErogazione evalue = wsf.PD_ErogaPTProdottixTurno(m_prov, m_idfarma, m_userid, m_curPT, m_nEroga, TB_NOTE.Text, null);
                     if (evalue != null)
@@ -715,7 +714,7 @@ namespace BrivoVio
                     vastrattiva = MyData.TB_DATA.Text;
                     wsf.PT_CambiaDate(m_prov, m_curPT.PT[0].IDPT, vastrattiva, "31/12/2018");
                 }
-                ErogaAlimenti ff = new ErogaAlimenti(wsf, m_user, m_farma.IDFARMA, m_curPT, vastrattiva,null);
+                ErogaAlimenti ff = new ErogaAlimenti(wsf, m_user, m_idfarma, m_curPT, vastrattiva,null);
                 ff.ShowDialog();
             }
             else

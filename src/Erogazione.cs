@@ -109,19 +109,28 @@ namespace BrivoVio
             decimal v;
             decimal totale = 0;
 
-            for (i = 0; i < m_Erogazione.Prodotti.Length; i++)
+            try
             {
-                // Grid row i is read as product i, so the grid must list the products in array
-                // order.
-                unita = (string)gridView1.GetRowCellValue(i, "Unita");
-                // An empty units cell counts as zero, which gives that product a value of 0.
-                if (String.IsNullOrEmpty(unita)) unita = "0";
-                I = Convert.ToInt32(unita);
-                // The value is unit price times units. For example, 2.50 × 4 gives 10.00.
-                v = Convert.ToDecimal(gridView1.GetRowCellValue(i, "Prezzo_unita")) * (decimal)I;
-                totale = totale + v;
-                m_Erogazione.Prodotti[i].Unita = I.ToString();
-                m_Erogazione.Prodotti[i].Valore = v.ToString();
+                for (i = 0; i < m_Erogazione.Prodotti.Length; i++)
+                {
+                    // The grid writes its edits back to the products it shows, so product i is
+                    // read itself, whatever order the grid lists it in.
+                    unita = m_Erogazione.Prodotti[i].Unita;
+                    // An empty units cell counts as zero, which gives that product a value of 0.
+                    if (String.IsNullOrEmpty(unita)) unita = "0";
+                    I = Convert.ToInt32(unita);
+                    // The value is unit price times units. For example, 2.50 × 4 gives 10.00.
+                    v = Convert.ToDecimal(m_Erogazione.Prodotti[i].Prezzo_unita) * (decimal)I;
+                    totale = totale + v;
+                    m_Erogazione.Prodotti[i].Unita = I.ToString();
+                    m_Erogazione.Prodotti[i].Valore = v.ToString();
+                }
+            }
+            catch (FormatException ex)
+            {
+                // A units cell that is not a whole number: nothing is saved and editing goes on.
+                MessageBox.Show(ex.Message);
+                return;
             }
             m_Erogazione.Valore = totale.ToString();
             m_Erogazione.Note = TB_NOTE.Text;
@@ -137,6 +146,7 @@ namespace BrivoVio
             BT_STAMPA.Enabled = true;
             BT_EDIT.Enabled = true;
             TB_NOTE.Enabled = false;
+            gridView1.OptionsBehavior.Editable = false;
         }
 
         private void BT_CANCELLA_Click(object sender, EventArgs e)
@@ -233,6 +243,7 @@ namespace BrivoVio
                 // afterwards.
                 ErogaAlimenti Eroga = new ErogaAlimenti(m_ws, m_user, m_Erogazione.IDFarma, m_pt, m_Erogazione.PTData, m_Erogazione.IDErogazione);
                 Eroga.ShowDialog();
+                Eroga.Dispose();
                 return;
             }
             // Edit mode allows only saving, so delete and print stay off until AGGIORNA completes.

@@ -51,6 +51,7 @@ namespace BrivoVio
             }
             else
             {
+                LB_MSG.Text = "";
                 BT_OK.Enabled = false;
             }
         }

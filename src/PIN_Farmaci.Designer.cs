@@ -161,6 +161,7 @@ namespace BrivoVio
             this.TB_CODREG.Properties.ValidateOnEnterKey = true;
             this.TB_CODREG.Size = new System.Drawing.Size(74, 20);
             this.TB_CODREG.TabIndex = 70;
+            this.TB_CODREG.TextChanged += new System.EventHandler(this.TB_RICETTARIO_TextChanged);
             // 
             // TB_RICETTARIO
             // 

@@ -51,6 +51,7 @@ namespace BrivoVio
             }
             else
             {
+                LB_MSG.Text = "";
                 LB_PROMPTRICETTA.Visible = false;
                 TB_CODREG.Text = "";
                 TB_RICETTARIO.Text = "";
@@ -66,6 +67,10 @@ namespace BrivoVio
             {
                 BT_OK.Enabled = true;
                 BT_OK.Focus();
+            }
+            else
+            {
+                BT_OK.Enabled = false;
             }
         }
     }

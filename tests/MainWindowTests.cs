@@ -1,8 +1,11 @@
 using System;
 using System.Linq;
+using System.Drawing;
 using System.Windows.Forms;
 using BrivoVio.it.telreto.www;
+using DevExpress.Data;
 using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using Xunit;
 
@@ -146,6 +149,51 @@ namespace BrivoVio.Tests
         }
 
         [Fact]
+        public void DispensingSavesEachCategorysOwnUnitsWhenTheGridIsSortedAndRefusesLetters()
+        {
+            Ui.Do(() =>
+            {
+                var f = App.Main();
+                var v = View(f, "gridView1");
+                v.SortInfo.AddRange(new[] { new GridColumnSortInfo(Ui.Field<GridColumn>(f, "colCategoria"), ColumnSortOrder.Ascending) });
+                App.Search(f, "1001");
+                App.Pick(f);
+                Ui.Call(f, "BT_BLOCCA_Click");
+                ((PDPT_Prodotti)v.GetRow(0)).DaErogare = "5O";
+                Assert.Single(Ui.Answer(() => Ui.Call(f, "BT_EROGA_Click"), Ui.Yes));
+                Assert.Equal(Color.DarkRed, Ui.Field<Label>(f, "LB_RES").ForeColor);
+                Assert.Equal(Cursors.Default, f.Cursor);
+                Assert.Equal(0L, Scalar("SELECT COUNT(*) FROM erogazioni WHERE idpt = 1001 AND nerog = 4"));
+
+                App.Search(f, "1001");
+                App.Pick(f);
+                Ui.Call(f, "BT_BLOCCA_Click");
+                Assert.Equal("Lancette pungidito", ((PDPT_Prodotti)v.GetRow(0)).Categoria);
+                ((PDPT_Prodotti)v.GetRow(0)).DaErogare = "50";
+                Ui.Answer(() => Ui.Call(f, "BT_EROGA_Click"), Ui.Yes, Ui.No);
+                long id = (long)Scalar("SELECT id FROM erogazioni WHERE idpt = 1001 AND nerog = 4");
+                Assert.Equal(100L, Scalar("SELECT unita FROM erogazioni_prodotti WHERE iderog = @p0 AND idcategoria = 1", id));
+                Assert.Equal(50L, Scalar("SELECT unita FROM erogazioni_prodotti WHERE iderog = @p0 AND idcategoria = 2", id));
+            });
+        }
+
+        [Fact]
+        public void RolesWithoutAPharmacyRecordTakeChargeAndOpenFoodsPlans()
+        {
+            Ui.Do(() =>
+            {
+                var f = App.Main("air");
+                App.Search(f, "1001");
+                Assert.Empty(App.Pick(f));
+                Assert.True(Ui.Field<SimpleButton>(f, "BT_BLOCCA").Enabled);
+
+                App.Search(f, "2001");
+                Assert.Equal(new[] { "ErogaAlimenti" }, Ui.Answer(() => Ui.Call(f, "BT_BLOCCA_Click"), d => d.Close()));
+                Assert.Equal(new[] { "ErogaAlimenti" }, App.Pick(f, d => d.Close()));
+            });
+        }
+
+        [Fact]
         public void PinPlansDispenseOnlyAfterTheRightPin()
         {
             Ui.Do(() =>
@@ -179,9 +227,16 @@ namespace BrivoVio.Tests
                     Ui.Field<TextEdit>(d, "TB_CHECK").Text = "413503";
                     ((PIN_Farmaci)d).TB_CODREG.Text = "1900A";
                     ((PIN_Farmaci)d).TB_RICETTARIO.Text = "0123456789";
+                    ((PIN_Farmaci)d).TB_RICETTARIO.Text = "012345678";
+                    wrong = Ui.Field<SimpleButton>(d, "BT_OK").Enabled;
+                    ((PIN_Farmaci)d).TB_RICETTARIO.Text = "0123456789";
+                    ((PIN_Farmaci)d).TB_CODREG.Text = "1900";
+                    wrong |= Ui.Field<SimpleButton>(d, "BT_OK").Enabled;
+                    ((PIN_Farmaci)d).TB_CODREG.Text = "1900A";
                     Ui.Field<SimpleButton>(d, "BT_OK").PerformClick();
                 });
                 Assert.Equal(new[] { "PIN_Farmaci" }, seen);
+                Assert.False(wrong);
                 Assert.Equal("1900A0123456789", Ui.Field<TextEdit>(f, "TB_NOTE").Text);
                 Ui.Call(f, "BT_BLOCCA_Click");
                 seen = Ui.Answer(() => Ui.Call(f, "BT_EROGA_Click"), Ui.Yes, Ui.Ok);
@@ -266,6 +321,31 @@ namespace BrivoVio.Tests
                 Assert.Equal("Corretta", Scalar("SELECT note FROM erogazioni WHERE id = 4"));
                 Assert.True(Ui.Field<SimpleButton>(e, "BT_STAMPA").Enabled);
                 Assert.False(Ui.Field<SimpleButton>(e, "BT_OK").Enabled);
+                Assert.False(Ui.Field<GridView>(e, "gridView1").OptionsBehavior.Editable);
+            });
+        }
+
+        [Fact]
+        public void ErogazioneSavesEachProductsOwnUnitsWhenTheGridIsSortedAndRefusesLetters()
+        {
+            Ui.Do(() =>
+            {
+                Db.Fresh();
+                var e = new Erogazione(new WSTelreto(), App.User(), "4");
+                e.Show();
+                var v = Ui.Field<GridView>(e, "gridView1");
+                v.SortInfo.AddRange(new[] { new GridColumnSortInfo(Ui.Field<GridColumn>(e, "colCodice"), ColumnSortOrder.Ascending) });
+                v.RefreshData();
+                Ui.Call(e, "BT_EDIT_Click");
+                var first = (PD_DDRProdotti)v.GetRow(0);
+                Assert.Equal("AGH01", first.Codice);
+                first.Unita = "12O";
+                Assert.Single(Ui.Answer(() => Ui.Call(e, "BT_EROGA_Click"), Ui.Ok));
+                Assert.True(Ui.Field<SimpleButton>(e, "BT_OK").Enabled);
+                first.Unita = "120";
+                Ui.Call(e, "BT_EROGA_Click");
+                Assert.Equal(150L, Scalar("SELECT unita FROM erogazioni_prodotti WHERE iderog = 4 AND idcategoria = 1"));
+                Assert.Equal(120L, Scalar("SELECT unita FROM erogazioni_prodotti WHERE iderog = 4 AND idcategoria = 3"));
             });
         }
 
