@@ -197,8 +197,8 @@ namespace BrivoVio
             }
         /// <summary>
         /// When the residual is negative, the operator must either agree to lower a price or
-        /// cancel. After that, the list is sent only if the pickup person and the document number
-        /// pass validation and the list is not empty.
+        /// cancel; if no price can be lowered, nothing is sent. After that, the list is sent only if
+        /// the pickup person and the document number pass validation and the list is not empty.
         /// </summary>
         private void BT_EROGA_Click(object sender, EventArgs e)
             {
@@ -208,6 +208,7 @@ namespace BrivoVio
                     "BrivoVio", MessageBoxButtons.YesNo) == DialogResult.Yes)
                     {
                     ForzaBudget();
+                    if (m_Residuo < 0) return;
                     }
                 else return;
                 }
@@ -218,10 +219,11 @@ namespace BrivoVio
                 // left.
                 bool chiusa = m_Residuo <= 1;
                 // The service returns the record id. An empty or null reply is treated as failure,
-                // and the form stays open with the list unchanged.
-                m_IdRicetta = m_ws.DDR_AIR_ErogaAlimenti(m_user.Prov, LB_IDPT.Text, m_IDFarma, m_IdRicetta, m_Imponibile, DOC, chiusa, lista, Convert.ToInt32(m_user.ID));
-                if (m_IdRicetta != null && m_IdRicetta.Length > 0)
+                // and the form stays open with the list and the id it holds unchanged.
+                string IdRicetta = m_ws.DDR_AIR_ErogaAlimenti(m_user.Prov, LB_IDPT.Text, m_IDFarma, m_IdRicetta, m_Imponibile, DOC, chiusa, lista, Convert.ToInt32(m_user.ID));
+                if (IdRicetta != null && IdRicetta.Length > 0)
                     {
+                    m_IdRicetta = IdRicetta;
                     BT_EROGA.Enabled = false;
                     BT_STAMPA.Enabled = true;
                     TB_PRODOTTO.Enabled = false;
@@ -435,7 +437,8 @@ namespace BrivoVio
                     }
                 catch (System.Exception ex)
                     {
-                    LB_RES.Text = ex.Message;
+                    LB_LASTPROD.Text = ex.Message;
+                    LB_LASTPROD.ForeColor = Color.DarkRed;
                     }
                 }
             Ricalcola();
@@ -444,7 +447,7 @@ namespace BrivoVio
             }
         /// <summary>
         /// Removes one piece from the matching row, using the same match rule as AddProdotto. A row
-        /// that drops to zero pieces stays in the list but no longer counts in Ricalcola.
+        /// that drops to zero pieces stays in the list, at zero, but no longer counts in Ricalcola.
         /// </summary>
         void SubProdotto(AIRProdotti last)
             {
@@ -454,7 +457,8 @@ namespace BrivoVio
                 if (lista[i] != null && (lista[i].Codice.Equals(last.Codice) || lista[i].EAN.Equals(last.Codice)) && lista[i].Prezzo.Equals(last.Prezzo))
                     {
                     int Qnt = Convert.ToInt32(lista[i].Pezzi);
-                    Qnt--;
+                    if (Qnt > 0)
+                        Qnt--;
                     decimal Valore = (Convert.ToDecimal(lista[i].Prezzo) * Qnt);
                     decimal DaSenzaIva = Math.Round(Valore / (100 + Convert.ToDecimal(lista[i].Iva)) * 100, 2);
                     lista[i].Pezzi = Qnt.ToString();

@@ -120,7 +120,7 @@ namespace BrivoVio.Tests
         }
 
         [Fact]
-        public void ScansAddPiecesAtTheCatalogPriceAndPlusMinusChangeTheLastProduct()
+        public void ScansAddPiecesAtTheCatalogPriceAndPlusMinusChangeTheLastProductDownToZero()
         {
             Ui.Do(() =>
             {
@@ -146,6 +146,8 @@ namespace BrivoVio.Tests
                 Ui.Call(f, "BT_SUB_Click");
                 Assert.Equal("901000024 3 2,90 8,70", Rows(f)[1]);
                 Assert.Equal(new[] { "18,30", "41,70" }, Totals(f));
+                for (int i = 0; i < 4; i++) Ui.Call(f, "BT_SUB_Click");
+                Assert.Equal("901000024 0 2,90 0,00", Rows(f)[1]);
             });
         }
 
