@@ -150,7 +150,8 @@ namespace BrivoVio
             System.IO.Directory.CreateDirectory(FileFattura);
             // The file name is IT + partita IVA + "_" + pharmacy code padded to five digits, e.g.
             // code "123" gives IT<piva>_00123.xml. Printing again for the same month overwrites
-            // it. Users with no pharmacy of their own (SUPER, admin, AIR) get no file name.
+            // it. Users with no pharmacy of their own (SUPER, admin, AIR) get no file name until
+            // SUPER or admin picks one in LB_FARMACIE.
             if (m_farmacia != null) FileFattura += string.Format("/IT{0}_{1}.xml", m_farmacia.Piva, m_farmacia.Codice.PadLeft(5, '0'));
 
 
@@ -174,8 +175,10 @@ namespace BrivoVio
                 ListaErogazioniBindingSource.DataSource = m_ws.DDR_ListaErogazioni(m_user.Prov, Convert.ToInt32(m_idfarma), anno, mese, null, branca, 0, true);
                 gridView5.RefreshData();
 
-                // Buttons are only enabled here, never disabled, so they keep their state from
-                // earlier loads until the branca changes.
+                // "Stampa Fattura" follows this load's rows. The other buttons are only enabled
+                // here, never disabled, so they keep their state from earlier loads until the
+                // branca changes.
+                BT_STAMPA.Enabled = false;
                 if (gridView5.DataRowCount > 0)
                 {
                     BT_STAMPA.Enabled = true;
@@ -215,9 +218,10 @@ namespace BrivoVio
 
         private void LB_FARMACIE_EditValueChanged(object sender, EventArgs e)
         {
-            // Later loads and prints use the chosen pharmacy id, but m_farmacia is not changed
-            // here, so file names and the XML's seller data still come from m_farmacia.
+            // Later loads and prints use the chosen pharmacy: its id, and its record for the file
+            // name, the XML's seller data and the list's heading.
             m_idfarma = LB_FARMACIE.EditValue.ToString();
+            m_farmacia = m_ws._LoadFarmacia(m_user.Prov, m_idfarma);
         }
 
         private void StampaFattura(bool nuova)
@@ -361,10 +365,10 @@ namespace BrivoVio
 
             writer.WriteElementString("IdCodice", null, m_farmacia.Codfisc);
             writer.WriteEndElement();
-            // Five-digit pharmacy code, last two digits of the year, two-digit month. Code "123",
-            // year 2024 and March give "0012324" + "03" = "001232403". Two invoices for the same
-            // pharmacy, month and year get the same value.
-            writer.WriteElementString("ProgressivoInvio", null, string.Format("{0}{1}{2}", m_farmacia.Codice.PadLeft(5, '0'), CB_ANNO.Text.Substring(2), mese.ToString().PadLeft(2, '0')));
+            // Five-digit pharmacy code, last two digits of the year, two-digit month, last digit of
+            // the branca. Code "123", year 2024, March and branca 50 give "0012324" + "03" + "0" =
+            // "0012324030", so each branca's invoice of the month has its own value.
+            writer.WriteElementString("ProgressivoInvio", null, string.Format("{0}{1}{2}{3}", m_farmacia.Codice.PadLeft(5, '0'), CB_ANNO.Text.Substring(2), mese.ToString().PadLeft(2, '0'), CB_PATOLOGIA.EditValue.ToString().Substring(1)));
 
             writer.WriteElementString("FormatoTrasmissione", null, "FPA12");
 

@@ -160,7 +160,7 @@ namespace BrivoVio.Tests
                 Assert.Equal("00066.18", Xml(file, "ImportoPagamento"));
                 Assert.Equal("2024-03-05|" + Month(1).ToString("yyyy-MM-01"), Xml(file, "Data"));
                 Assert.Equal("2024-03-05", Xml(file, "DataScadenzaPagamento"));
-                Assert.Equal(string.Format("00101{0:yyMM}", Month(1)), Xml(file, "ProgressivoInvio"));
+                Assert.Equal(string.Format("00101{0:yyMM}0", Month(1)), Xml(file, "ProgressivoInvio"));
                 Assert.Equal("IT60X0542811101000000123456", Xml(file, "IBAN"));
                 // The ticked row stays out: not in the list attached, not marked, still to invoice.
                 Assert.Contains("ELENCO ANALITICO EROGAZIONI DI PRODOTTI DIETETICI PRIVI DI GLUTINE", elenco);
@@ -192,6 +192,8 @@ namespace BrivoVio.Tests
                 Invoice(f, new DateTime(2024, 3, 5), d => { }, p => fattura = Preview(p), Ui.Ok, Ui.No);
                 Assert.Contains("IBAN: IT60X0542811101000000123456", fattura);
                 Assert.True(File.Exists(Folder("Nefrologia", 1) + "/IT01111111111_00101.xml"));
+                // Each branca's invoice of the month gets its own transmission number.
+                Assert.Equal(string.Format("00101{0:yyMM}8|00101{0:yyMM}3", Month(1)), Xml(file, "ProgressivoInvio") + "|" + Xml(Folder("Nefrologia", 1) + "/IT01111111111_00101.xml", "ProgressivoInvio"));
                 // Invoicing branca 13 marks only its own rows.
                 Assert.Equal(new object[] { Periodo(1), Periodo(1), DBNull.Value }, new[] { 3, 25, 20 }.Select(Fatturata));
             });
@@ -315,6 +317,12 @@ namespace BrivoVio.Tests
                 Load(f, "50", 0);
                 Assert.Equal(new[] { "22" }, Col(f, "IDRicetta"));
                 Assert.False(Enabled(f, "BT_RISTAMPA"));
+                // Its invoice carries its own name and partita IVA, in a file of its own.
+                Load(f, "50", 0, true);
+                Invoice(f, new DateTime(2024, 3, 5), d => { }, p => p.Close(), Ui.Ok, Ui.No);
+                string file = Folder("AlimentiCeliachia", 0) + "/IT02222222222_00102.xml";
+                Assert.Equal("BNCLRA70A41A494X|02222222222", Xml(file, "IdCodice"));
+                Assert.StartsWith("Farmacia del Porto|", Xml(file, "Denominazione"));
             });
         }
     }
