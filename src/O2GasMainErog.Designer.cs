@@ -239,7 +239,7 @@ namespace BrivoVio
             this.TB_INDRES.Properties.AppearanceDisabled.Options.UseBackColor = true;
             this.TB_INDRES.Properties.AppearanceDisabled.Options.UseForeColor = true;
             this.TB_INDRES.Properties.CharacterCasing = System.Windows.Forms.CharacterCasing.Upper;
-            this.TB_INDRES.Properties.MaxLength = 16;
+            this.TB_INDRES.Properties.MaxLength = 35;
             conditionValidationRule3.ConditionOperator = DevExpress.XtraEditors.DXErrorProvider.ConditionOperator.IsNotBlank;
             conditionValidationRule3.ErrorText = "This value is not valid";
             this.dxValidationProvider1.SetValidationRule(this.TB_INDRES, conditionValidationRule3);

@@ -151,7 +151,7 @@ namespace BrivoVio
 
         /// <summary>
         /// An empty tax code makes no service call. A code with no match blanks the patient fields
-        /// but keeps bombola[0].Paziente as it was.
+        /// and drops bombola[0].Paziente, so saving inserts the typed patient as a new one.
         /// </summary>
         private void CercaAssistito()
         {
@@ -201,6 +201,7 @@ namespace BrivoVio
                 TB_TEL2.Text = "";
                 TB_EMAIL.Text = "";
 
+                bombola[0].Paziente = null;
                 BT_EDIT.Enabled = false;
             }
         }
@@ -331,7 +332,14 @@ namespace BrivoVio
         private void BT_EDITBOMBOLA_Click(object sender, EventArgs e)
         {
             // One button with two states. The first click unlocks the cylinder fields and relabels
-            // the button. The second click sends the values and locks them again.
+            // the button. The second click sends the values and locks them again; litres that are
+            // not a whole number keep the fields open and send nothing.
+            int litri = 0;
+            if (bEditBombola && !int.TryParse(TB_LITRI.Text, out litri))
+            {
+                MessageBox.Show("I litri devono essere un numero intero");
+                return;
+            }
             bEditBombola = !bEditBombola;
 
             TB_DATACARICO.Enabled = bEditBombola;
@@ -348,9 +356,7 @@ namespace BrivoVio
             }
             else
             {
-                // TB_LITRI must hold a whole number here, or Convert.ToInt32 throws before
-                // anything is sent.
-                m_ws.O2Gas_EditBombola(m_user.Prov, LB_ID.Text, TB_DATACARICO.Text, TB_AIC.Text, TB_SERIALNUM.Text, TB_LOTTO.Text, Convert.ToInt32(TB_LITRI.Text), TB_CONTENITORE.Text);
+                m_ws.O2Gas_EditBombola(m_user.Prov, LB_ID.Text, TB_DATACARICO.Text, TB_AIC.Text, TB_SERIALNUM.Text, TB_LOTTO.Text, litri, TB_CONTENITORE.Text);
 
                 BT_EDITBOMBOLA.Text = "Modifica";
             }

@@ -117,6 +117,7 @@ namespace BrivoVio
 			string iD_O2Gassoso = focusedId.ToString();
 			BrivoVio.O2GasMainErog o2GasMainErog = new BrivoVio.O2GasMainErog(this.m_ws, this.m_user, iD_O2Gassoso);
 			o2GasMainErog.ShowDialog();
+			o2GasMainErog.Dispose();
 			this.RB_OPERAZIONE_SelectedIndexChanged(null, null);
 		}
 
@@ -129,6 +130,7 @@ namespace BrivoVio
 		{
 			BrivoVio.O2GasLoad o2GasLoad = new BrivoVio.O2GasLoad(this.m_ws, this.m_user, this.m_IDFarma);
 			o2GasLoad.ShowDialog();
+			o2GasLoad.Dispose();
 			this.RB_OPERAZIONE_SelectedIndexChanged(null, null);
 		}
 

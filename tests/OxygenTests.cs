@@ -42,6 +42,13 @@ namespace BrivoVio.Tests
 
         static T F<T>(Form f, string name) { return Ui.Field<T>(f, name); }
         static void Set(Form f, string name, string text) { Ui.Field<Control>(f, name).Text = text; }
+        /// <summary>Types text key by key into an empty editor, as the keyboard does (the length limit holds).</summary>
+        static void Type(Form f, string name, string text)
+        {
+            var box = Ui.Field<Control>(f, name).Controls.OfType<TextBox>().First();
+            var wndProc = typeof(TextBox).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            foreach (char c in text) wndProc.Invoke(box, new object[] { Message.Create(box.Handle, 0x0102, (IntPtr)c, IntPtr.Zero) });   // WM_CHAR
+        }
         static object Col(string column, int id) { return Db.Scalar("SELECT " + column + " FROM O2Gas WHERE id = @p0", id); }
 
         [Fact]
@@ -151,24 +158,28 @@ namespace BrivoVio.Tests
         }
 
         [Fact]
-        public void UnknownTaxCodeIsSaidAndTheTypedPatientIsInsertedWithTheDispensing()
+        public void UnknownTaxCodeAfterAKnownOneIsSaidAndTheTypedPatientIsInsertedWithTheDispensing()
         {
             Ui.Do(() =>
             {
                 Db.Fresh();
                 var f = Erog(2);
+                Set(f, "TB_CODFISC", "RSSSVT40P05I754U");
+                Ui.Call(f, "TB_CODFISC_Validated");
                 Set(f, "TB_CODFISC", "NRIPLA80A01I754X");
                 Ui.Call(f, "TB_CODFISC_Validated");
                 Assert.Equal("Assistito non trovato in archivio, controllare codice Fiscale o inserire tutti i dati anagrafici", F<Label>(f, "LB_MSG").Text);
                 Assert.True(F<Control>(f, "TB_NOME").Enabled);
                 Set(f, "TB_NOME", "NERI PAOLA");
-                Set(f, "TB_INDRES", "VIA ROMA 1");
+                Type(f, "TB_INDRES", "VIA VITTORIO EMANUELE 123");
                 Set(f, "TB_LOCRES", "SIRACUSA");
                 Set(f, "TB_PROVRES", "SR");
                 Set(f, "TB_TEL1", "0931 123456");
                 Ui.Call(f, "BT_SAVE_Click");
-                Assert.Equal("NERI PAOLA VIA ROMA 1 0931 123456", Db.Scalar("SELECT nome || ' ' || res_indirizzo || ' ' || telefono FROM assistiti WHERE codfisc = 'NRIPLA80A01I754X'"));
+                Assert.Equal("NERI PAOLA VIA VITTORIO EMANUELE 123 0931 123456", Db.Scalar("SELECT nome || ' ' || res_indirizzo || ' ' || telefono FROM assistiti WHERE codfisc = 'NRIPLA80A01I754X'"));
                 Assert.Equal(15L, Db.Scalar("SELECT COUNT(*) FROM assistiti"));
+                // The patient found first stays as stored.
+                Assert.Equal("RSSSVT40P05I754U RUSSO SALVATORE", Db.Scalar("SELECT codfisc || ' ' || nome FROM assistiti WHERE id = 13"));
                 Assert.Equal("NRIPLA80A01I754X " + TodayIso, Col("codfisc || ' ' || data_erogazione", 2));
             });
         }
@@ -204,7 +215,7 @@ namespace BrivoVio.Tests
         }
 
         [Fact]
-        public void EditSavesTheCylinderDataOnTheSecondClick()
+        public void EditSavesTheCylinderDataOnTheSecondClickOnceTheLitresAreWhole()
         {
             Ui.Do(() =>
             {
@@ -216,6 +227,11 @@ namespace BrivoVio.Tests
                 Assert.True(F<Control>(f, "TB_LOTTO").Enabled && F<Control>(f, "TB_LITRI").Enabled);
                 Set(f, "TB_DATACARICO", "01/10/2026");
                 Set(f, "TB_LOTTO", "L7777");
+                Set(f, "TB_LITRI", "1500,5");
+                Assert.Equal(new[] { "I litri devono essere un numero intero" }, Ui.Answer(() => Ui.Call(f, "BT_EDITBOMBOLA_Click"), Ui.Ok));
+                Assert.Equal("Salva", bt.Text);
+                Assert.True(F<Control>(f, "TB_LOTTO").Enabled && F<Control>(f, "TB_LITRI").Enabled);
+                Assert.Equal("L2398 1000", Col("lotto || ' ' || litri", 3));
                 Set(f, "TB_LITRI", "1500");
                 Ui.Call(f, "BT_EDITBOMBOLA_Click");
                 Assert.Equal("Modifica", bt.Text);
