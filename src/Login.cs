@@ -92,11 +92,11 @@ namespace BrivoVio
                             AppRelease release = serviceproxy.ChkAppRelease("BrivoVio");
                             if (release != null)
                             {
-                                // Both sides go through Convert.ToDecimal, so a version string
-                                // that does not parse as a number under the current culture throws
-                                // here and the catch below shows its message instead of opening
-                                // the main window.
-                                if (Convert.ToDecimal(release.Versione) > Convert.ToDecimal(Program.release))
+                                // Both sides are read as decimals with '.' as the separator,
+                                // whatever the culture, so a version string that does not parse
+                                // as a number throws here and the catch below shows its message
+                                // instead of opening the main window.
+                                if (Convert.ToDecimal(release.Versione, System.Globalization.CultureInfo.InvariantCulture) > Convert.ToDecimal(Program.release, System.Globalization.CultureInfo.InvariantCulture))
                                 {
                                     // The download button stays hidden unless the server reports a
                                     // higher version.
@@ -110,8 +110,8 @@ namespace BrivoVio
                             }
                             // The main window opens even when an update is reported, after the
                             // message box is closed.
-                            ASKFORM askForm = new ASKFORM(results[0]);
-                            askForm.ShowDialog(this);
+                            using (ASKFORM askForm = new ASKFORM(results[0]))
+                                askForm.ShowDialog(this);
                         }
                         else
                             this.LB_MSG.Text = "Utente sconosciuto o non abilitato alla Distribuzione Presidi";

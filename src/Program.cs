@@ -47,15 +47,14 @@ namespace BrivoVio
                                 AppRelease r = fa.ChkAppRelease("BrivoVio");
                                 if (r != null)
                                 {
-                                    // Both version strings go through Convert.ToDecimal, which
-                                    // uses the current culture; "2.5" parses as 2.5 only where '.'
-                                    // is the decimal separator.
-                                    if (System.Convert.ToDecimal(r.Versione) > System.Convert.ToDecimal(release))
+                                    // Both version strings are read as decimals with '.' as the
+                                    // decimal separator, whatever the current culture.
+                                    if (System.Convert.ToDecimal(r.Versione, System.Globalization.CultureInfo.InvariantCulture) > System.Convert.ToDecimal(release, System.Globalization.CultureInfo.InvariantCulture))
                                     {
                                         MessageBox.Show(string.Format("Attenzione! BrivoVio non è aggiornato!\r\nScaricare ed installare la versione {0} del {1} da www.pharmadata-portal.example", r.Versione, r.Data));
                                         System.Diagnostics.Process.Start("https://www.pharmadata-portal.example");
                                     }
-                                    else if (System.Convert.ToDecimal(r.Versione) < System.Convert.ToDecimal(release))
+                                    else if (System.Convert.ToDecimal(r.Versione, System.Globalization.CultureInfo.InvariantCulture) < System.Convert.ToDecimal(release, System.Globalization.CultureInfo.InvariantCulture))
                                     {
                                         MessageBox.Show(string.Format("Attenzione! BrivoVio {2} è una versione successiva all'ultima rilasciata!\r\nAlcune funzionalità potrebbero essere differenti rispetto alla versione {0} del {1}", r.Versione, r.Data, release));
                                     }
@@ -64,11 +63,19 @@ namespace BrivoVio
                                 // when no release record comes back.
                                 Application.Run(new ASKFORM(u[0]));
                             }
+                            else
+                                MessageBox.Show("Utente sconosciuto o non abilitato alla Distribuzione Presidi");
                         }
+                        else
+                            MessageBox.Show("Utente sconosciuto o non abilitato alla Distribuzione Presidi");
                     }
+                    else
+                        MessageBox.Show("Utente sconosciuto o non abilitato alla Distribuzione Presidi");
                 }
-                catch (Exception)
-                {}
+                catch (Exception Ex)
+                {
+                    MessageBox.Show(Ex.Message);
+                }
             }
             else
                 Application.Run(new Login());

@@ -137,13 +137,16 @@ namespace BrivoVio.Tests
         }
 
         [Fact]
-        public void UserAndPasswordArgumentsOpenTheMainWindowDirectly()
+        public void UserAndPasswordArgumentsOpenTheMainWindowOrSayWhyNot()
         {
             Ui.Do(() =>
             {
                 Db.Fresh();
                 Assert.Equal(new[] { "ASKFORM" }, Ui.Answer(() => Main("farmacia", "farmacia"), f => f.Close()));
-                Assert.Empty(Ui.Answer(() => Main("farmacia", "sbagliata")));
+                Assert.Equal(new[] { "Utente sconosciuto o non abilitato alla Distribuzione Presidi" }, Ui.Answer(() => Main("farmacia", "sbagliata"), Ui.Ok));
+                Db.Exec("UPDATE release SET versione = 'nuova'");
+                string bad = Assert.Throws<FormatException>(() => Convert.ToDecimal("nuova")).Message;
+                Assert.Equal(new[] { bad }, Ui.Answer(() => Main("farmacia", "farmacia"), Ui.Ok));
             });
         }
     }
