@@ -37,12 +37,12 @@ namespace BrivoVio
                             // Only the first returned record's Funzione is checked; trailing
                             // whitespace is trimmed but the comparison stays case-sensitive, so
                             // "Admin" or "farmacia" would not match.
-                            if (u[0].Funzione.TrimEnd((char[])null).Equals("FARMACIA")
-                                || u[0].Funzione.TrimEnd((char[])null).Equals("AIR")
-                                || u[0].Funzione.TrimEnd((char[])null).Equals("PARAFARMA")
-                                || u[0].Funzione.TrimEnd((char[])null).Equals("FARMINT")
-                                || u[0].Funzione.TrimEnd((char[])null).Equals("SUPER")
-                                || u[0].Funzione.TrimEnd((char[])null).Equals("admin"))
+                            if (u[0].Funzione.TrimEnd().Equals("FARMACIA")
+                                || u[0].Funzione.TrimEnd().Equals("AIR")
+                                || u[0].Funzione.TrimEnd().Equals("PARAFARMA")
+                                || u[0].Funzione.TrimEnd().Equals("FARMINT")
+                                || u[0].Funzione.TrimEnd().Equals("SUPER")
+                                || u[0].Funzione.TrimEnd().Equals("admin"))
                             {
                                 AppRelease r = fa.ChkAppRelease("BrivoVio");
                                 if (r != null)
