@@ -75,18 +75,18 @@ namespace BrivoVio
             ElencoPTBindingSource.DataSource = null;
             ProdottiPTBindingSource.DataSource = null;
 
-            String pirit = TB_PTN.Text.Trim();
-            if (String.IsNullOrEmpty(pirit)) return;
+            String ricerca = TB_PTN.Text.Trim();
+            if (String.IsNullOrEmpty(ricerca)) return;
             // A 16-character input is taken as a tax code and lists all active plans. Shorter,
             // all-digit input is a plan number. Lengths 10 to 15 do nothing.
-            if (pirit.Length==16)
+            if (ricerca.Length==16)
             {
                 try
                 {
                     this.Cursor = Cursors.WaitCursor;
                     // The three cursor resets in this method are skipped if the call throws,
                     // because the catch blocks only set the message.
-                    ErogaPT[] elenco = wsf.FindActivePTDDR(m_prov, pirit, "0");
+                    ErogaPT[] elenco = wsf.FindActivePTDDR(m_prov, ricerca, "0");
                     if (elenco == null || elenco.Length == 0)
                     {
                         LB_RES.Text = "Codice Fiscale errato o nessun Piano Terapeutico/Autorizzazione attivo per l'Assistito";
@@ -104,10 +104,10 @@ namespace BrivoVio
 
             }
             // Cerca per Numero Pt
-            else if (pirit.Length < 10 && pirit.Length > 0)
+            else if (ricerca.Length < 10 && ricerca.Length > 0)
             {
                 Boolean bestnum = true;
-                foreach (Char tcar in pirit.ToCharArray())
+                foreach (Char tcar in ricerca.ToCharArray())
                 {
                     if (tcar < '0' || tcar > '9')
                     {
@@ -124,7 +124,7 @@ namespace BrivoVio
                 try
                 {
                     this.Cursor = Cursors.WaitCursor;
-                    m_curPT = wsf.PD_LoadStandardPT(m_user.Prov, pirit);
+                    m_curPT = wsf.PD_LoadStandardPT(m_user.Prov, ricerca);
                     this.Cursor = Cursors.Arrow;
                     if (m_curPT == null)
                     {
@@ -211,7 +211,7 @@ namespace BrivoVio
                         ultimaErog.AddDays(periodo)), "BrivoVio");
                     return 0;
                 }
-                // This recomputes without the remainder adjustment from line 174, so on this path
+                // This recomputes without the remainder adjustment above, so on this path
                 // the value can be one lower than the value returned for an empty list.
                 mancaErog = Convert.ToInt32((m_Oggi - datainizio).TotalDays) / (int)periodo + 1;
                 return mancaErog;
@@ -293,7 +293,7 @@ namespace BrivoVio
                     TB_PTN.Focus();
                     return;
                 }
-                switch ((String)m_curPT.PT[0].Tipo)
+                switch (m_curPT.PT[0].Tipo)
                 {
                     case "2":       // Singola Azione
                     case "1":       // Continuativo
@@ -508,7 +508,7 @@ namespace BrivoVio
 
                         }
 
-                        String vastrattiva = m_curPT.PT[0].Data;
+                        String inizio = m_curPT.PT[0].Data;
                         // Plans carrying this exact start date make the user pick a real start
                         // date first. The server dates are then rewritten before the food
                         // dispensing opens. Cancelling leaves the form state unchanged.
@@ -519,13 +519,13 @@ namespace BrivoVio
                             {
                                 return;
                             }
-                            vastrattiva = MyData.TB_DATA.Text;
-                            wsf.PT_CambiaDate(m_prov, m_curPT.PT[0].IDPT, vastrattiva, "31/12/2018");
+                            inizio = MyData.TB_DATA.Text;
+                            wsf.PT_CambiaDate(m_prov, m_curPT.PT[0].IDPT, inizio, "31/12/2018");
                         }
                         
                         
-                        ErogaAlimenti ffff = new ErogaAlimenti(wsf, m_user, m_idfarma, m_curPT, vastrattiva,null);
-                        ffff.ShowDialog();
+                        ErogaAlimenti eroga = new ErogaAlimenti(wsf, m_user, m_idfarma, m_curPT, inizio,null);
+                        eroga.ShowDialog();
 
                         break;
                 }
@@ -703,7 +703,7 @@ namespace BrivoVio
             if (this.m_curPT.PT[0].Tipo.Equals("3"))
             {
                 // apri alimenti
-                String vastrattiva = m_curPT.PT[0].Data;
+                String inizio = m_curPT.PT[0].Data;
                 if (m_curPT.PT[0].Data.Equals("01/01/2018"))
                 {
                     DataPT MyData = new DataPT();
@@ -711,11 +711,11 @@ namespace BrivoVio
                     {
                         return;
                     }
-                    vastrattiva = MyData.TB_DATA.Text;
-                    wsf.PT_CambiaDate(m_prov, m_curPT.PT[0].IDPT, vastrattiva, "31/12/2018");
+                    inizio = MyData.TB_DATA.Text;
+                    wsf.PT_CambiaDate(m_prov, m_curPT.PT[0].IDPT, inizio, "31/12/2018");
                 }
-                ErogaAlimenti ff = new ErogaAlimenti(wsf, m_user, m_idfarma, m_curPT, vastrattiva,null);
-                ff.ShowDialog();
+                ErogaAlimenti eroga = new ErogaAlimenti(wsf, m_user, m_idfarma, m_curPT, inizio,null);
+                eroga.ShowDialog();
             }
             else
             {
@@ -748,27 +748,27 @@ namespace BrivoVio
         private void gridView5_RowCellStyle(object sender, DevExpress.XtraGrid.Views.Grid.RowCellStyleEventArgs e)
         {
             DevExpress.XtraGrid.Views.Grid.GridView View = sender as DevExpress.XtraGrid.Views.Grid.GridView;
-            bool cc = false;
-            bool ff = false;
+            bool completa = false;
+            bool fatturata = false;
 
             // A non-empty Fatturata marks the row as invoiced, and that takes precedence over
             // Completa. Only the ID cell gets coloured.
             if (!Convert.IsDBNull(View.GetRowCellValue(e.RowHandle, "Fatturata")) &&
                 !String.IsNullOrEmpty((String)View.GetRowCellValue(e.RowHandle, "Fatturata")))
             {
-                ff = true;
+                fatturata = true;
             }
             else
             {
                 if (!Convert.IsDBNull(View.GetRowCellValue(e.RowHandle, "Completa")))
                 {
                     if (View.GetRowCellValue(e.RowHandle, "Completa") != null)
-                        cc = (bool)View.GetRowCellValue(e.RowHandle, "Completa");
+                        completa = (bool)View.GetRowCellValue(e.RowHandle, "Completa");
                 }
             }
             if (e.Column.FieldName == "IDErogazione")
             {
-                if (ff)
+                if (fatturata)
                 {
                     e.Appearance.BackColor = Color.SteelBlue;
                     e.Appearance.ForeColor = Color.White;
@@ -776,8 +776,8 @@ namespace BrivoVio
                 }
                 else
                 {
-                    e.Appearance.BackColor = cc ? Color.LightGreen : Color.DarkOrange;
-                    e.Appearance.ForeColor = cc ? Color.Black : Color.White;
+                    e.Appearance.BackColor = completa ? Color.LightGreen : Color.DarkOrange;
+                    e.Appearance.ForeColor = completa ? Color.Black : Color.White;
                 }
             }
         }
