@@ -302,10 +302,10 @@ namespace BrivoVio
                 {
                 if (m_Residuo < -3)
                     {
-                    LB_RES.Text = string.Format("E' già stato raggiunto il limite di spesa mensile previsto, non è più possibile erogare prodotti fino al prossimo mese oppure togliere qualche prodotto");
+                    LB_RES.Text = "E' già stato raggiunto il limite di spesa mensile previsto, non è più possibile erogare prodotti fino al prossimo mese oppure togliere qualche prodotto";
                     }
                 else
-                    LB_RES.Text = string.Format("E'stato superato il limite di spesa mensile previsto, se richiesto, il sistema può ugualmente permettere l'erogazione completa dei prodotti in lista");
+                    LB_RES.Text = "E'stato superato il limite di spesa mensile previsto, se richiesto, il sistema può ugualmente permettere l'erogazione completa dei prodotti in lista";
                 
                 TB_PRODOTTO.Enabled = false;
                 BT_ADD.Enabled = false;
@@ -318,7 +318,7 @@ namespace BrivoVio
                 }
             else
                 {
-                LB_RES.Text = string.Format("");
+                LB_RES.Text = "";
                 TB_PRODOTTO.Enabled = true;
                 BT_ADD.Enabled = true;
                 BT_SUB.Enabled = true;
@@ -404,7 +404,7 @@ namespace BrivoVio
                     }
                 }
             // prodotto non trovato.... o nuova descrizione
-            if (i == count && count < 100)
+            if (i == count && count < lista.Length)
                 {
                 try
                     {
@@ -475,19 +475,19 @@ namespace BrivoVio
         /// <summary>
         /// Passing null clears the last-product memory, which BT_ADD and BT_SUB act on.
         /// </summary>
-        private void UltimoProdotto(AIRProdotti para)
+        private void UltimoProdotto(AIRProdotti prodotto)
             {
-            if (para == null)
+            if (prodotto == null)
                 {
                 lastcode = null;
                 lastprodotto = null;
                 LB_LASTPROD.Text = "";
                 return;
                 }
-            LB_LASTPROD.Text = string.Format("Prodotto: {0} {1} Prezzo lordo: {2}", para.Codice, para.Descrizione, para.Prezzo);
-            lastprodotto = para;
-            lastcode = para.Codice;
-            if (para.Concedibile.Equals("S"))
+            LB_LASTPROD.Text = string.Format("Prodotto: {0} {1} Prezzo lordo: {2}", prodotto.Codice, prodotto.Descrizione, prodotto.Prezzo);
+            lastprodotto = prodotto;
+            lastcode = prodotto.Codice;
+            if (prodotto.Concedibile.Equals("S"))
                 {
                 LB_LASTPROD.ForeColor = Color.Teal;
                 }
@@ -498,31 +498,31 @@ namespace BrivoVio
             }
         private void TB_PRODOTTO_Validated(object sender, EventArgs e)
             {
-            string VuoiDecode = Decode(TB_PRODOTTO.Text);
+            string codice = Decode(TB_PRODOTTO.Text);
             // A 10-character code starting with "A" loses the prefix, leaving 9 characters.
-            if (VuoiDecode.Length == 10 && VuoiDecode.StartsWith("A"))
-                VuoiDecode = VuoiDecode.Substring(1);
-            TB_PRODOTTO.Text = VuoiDecode;
-            if (VuoiDecode != "")
+            if (codice.Length == 10 && codice.StartsWith("A"))
+                codice = codice.Substring(1);
+            TB_PRODOTTO.Text = codice;
+            if (codice != "")
                 {
                 // Prices are looked up as of today. A code not found in the archive is reported
                 // and never added.
-                ParaFarmaciErogati vuoi = m_ws.ErogaParaFarmacoByDate(VuoiDecode, DateTime.Now.ToShortDateString());
-                if (vuoi != null)
+                ParaFarmaciErogati trovato = m_ws.ErogaParaFarmacoByDate(codice, DateTime.Now.ToShortDateString());
+                if (trovato != null)
                     {
                     AIRProdotti prod = new AIRProdotti();
-                    prod.Codice = vuoi.Codice;
-                    prod.EAN = vuoi.EAN;
-                    prod.Concedibile = vuoi.Concedibile;
-                    prod.Descrizione = vuoi.Prodotto;
-                    prod.Prezzo = vuoi.Prezzo;
+                    prod.Codice = trovato.Codice;
+                    prod.EAN = trovato.EAN;
+                    prod.Concedibile = trovato.Concedibile;
+                    prod.Descrizione = trovato.Prodotto;
+                    prod.Prezzo = trovato.Prezzo;
                     prod.Pezzi = "1";
-                    prod.Iva = vuoi.IVA;
+                    prod.Iva = trovato.IVA;
                     AddProdotto(prod);
                     }
                 else
                     {
-                    LB_LASTPROD.Text = string.Format("{0} Prodotto NON Trovato in archivio", VuoiDecode);
+                    LB_LASTPROD.Text = string.Format("{0} Prodotto NON Trovato in archivio", codice);
                     LB_LASTPROD.ForeColor = Color.DarkRed;
                     }
                 }
@@ -564,12 +564,10 @@ namespace BrivoVio
         /// </summary>
         private void gridView1_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
             {
-            {
             if (e.FocusedRowHandle >= 0 && count > e.FocusedRowHandle)
                 {
                 UltimoProdotto(lista[e.FocusedRowHandle]);
                 }
-            }
             }
 
         /// <summary>
@@ -588,10 +586,10 @@ namespace BrivoVio
                 myRicetta.LOGO_ASL.Image = Properties.Resources.LOGO_EN;
             using (ReportPrintTool printTool = new ReportPrintTool(myRicetta))
                 {
-                // Invoke the ReportPrintTool.CreateDocument method without parameters to generate the report.
+                // Invoke the ReportPrintTool.CreateDocument method to generate the report.
                 printTool.Report.CreateDocument(false);
 
-                // Call the ReportPrintTool.ShowPreview method to display the preview window. 
+                // Call the ReportPrintTool.ShowPreviewDialog method to display the preview window.
                 printTool.ShowPreviewDialog();
                 }
             Cursor = Cursors.Default;
@@ -600,9 +598,9 @@ namespace BrivoVio
         void ScriviDifferenze()
             {
             int Month = DateTime.Now.Month;
-            string cirsoa = string.Format("C:/BrivoVio/AlimentiCeliachia/{0}/{1}", DateTime.Now.Year, Month.ToString().PadLeft(2, '0'));
-            Directory.CreateDirectory(cirsoa + "/Erogazioni");
-            string filePath = string.Format("{0}/Erogazioni/{1}{2}{3}.csv", cirsoa, DateTime.Now.Day.ToString().PadLeft(2, '0'), DateTime.Now.Month.ToString().PadLeft(2, '0'), DateTime.Now.Year);
+            string cartella = string.Format("C:/BrivoVio/AlimentiCeliachia/{0}/{1}", DateTime.Now.Year, Month.ToString().PadLeft(2, '0'));
+            Directory.CreateDirectory(cartella + "/Erogazioni");
+            string filePath = string.Format("{0}/Erogazioni/{1}{2}{3}.csv", cartella, DateTime.Now.Day.ToString().PadLeft(2, '0'), DateTime.Now.Month.ToString().PadLeft(2, '0'), DateTime.Now.Year);
             int prodotti = 0;
             // Lines are appended to one file per day. A file still empty is deleted, so days with
             // no changes leave no file behind.
@@ -667,12 +665,12 @@ namespace BrivoVio
             // Esegue il controllo di congruità del codice Fiscale allocato
             int idx, conta = 0;
             int app, n = strDecode.Length - 1;
-            int conTest = (int)strDecode[n] - 48; // Ultima cifra è il Check
+            int conTest = strDecode[n] - 48; // Ultima cifra è il Check
             for (idx = 0; idx < n; )
                 {
-                conta += (int)strDecode[idx++] - 48;        // Aggiunge pari
+                conta += strDecode[idx++] - 48;             // Aggiunge pari
                 if (idx == n) break;                        // Esce se finito
-                app = ((int)strDecode[idx++] - 48) * 2;   // Raddoppio dispari
+                app = (strDecode[idx++] - 48) * 2;          // Raddoppio dispari
                 if (app > 9) app -= 9;
                 conta += app;
                 } // next idx
@@ -700,8 +698,8 @@ namespace BrivoVio
                 if (pos1 == 32) return source;
                 value = value + (int)(pos1 * ErogaAlimenti.TabMult[pos]);
                 }
-            string abc = value.ToString("000000000");
-            if (CheckFcod(abc)) return abc;
+            string codice = value.ToString("000000000");
+            if (CheckFcod(codice)) return codice;
             return source;
             }
 
@@ -742,10 +740,10 @@ namespace BrivoVio
                 myFoglio.LOGO_ASL.Image = Properties.Resources.LOGO_EN;
             using (ReportPrintTool printTool = new ReportPrintTool(myFoglio))
                 {
-                // Invoke the ReportPrintTool.CreateDocument method without parameters to generate the report.
+                // Invoke the ReportPrintTool.CreateDocument method to generate the report.
                 printTool.Report.CreateDocument(false);
 
-                // Call the ReportPrintTool.ShowPreview method to display the preview window. 
+                // Call the ReportPrintTool.ShowPreviewDialog method to display the preview window.
                 printTool.ShowPreviewDialog();
                 }
             Cursor = Cursors.Default;
