@@ -104,7 +104,7 @@ namespace BrivoVio
         private void BT_EROGA_Click(object sender, EventArgs e)
         {
             string unita;
-            int I;
+            int qnt;
             int i;
             decimal v;
             decimal totale = 0;
@@ -118,11 +118,11 @@ namespace BrivoVio
                     unita = m_Erogazione.Prodotti[i].Unita;
                     // An empty units cell counts as zero, which gives that product a value of 0.
                     if (String.IsNullOrEmpty(unita)) unita = "0";
-                    I = Convert.ToInt32(unita);
+                    qnt = Convert.ToInt32(unita);
                     // The value is unit price times units. For example, 2.50 × 4 gives 10.00.
-                    v = Convert.ToDecimal(m_Erogazione.Prodotti[i].Prezzo_unita) * (decimal)I;
+                    v = Convert.ToDecimal(m_Erogazione.Prodotti[i].Prezzo_unita) * qnt;
                     totale = totale + v;
-                    m_Erogazione.Prodotti[i].Unita = I.ToString();
+                    m_Erogazione.Prodotti[i].Unita = qnt.ToString();
                     m_Erogazione.Prodotti[i].Valore = v.ToString();
                 }
             }
