@@ -142,11 +142,10 @@ namespace BrivoVio
             // back to PresidiDiabetici.
             if (CB_PATOLOGIA.EditValue.Equals("50")) destFolder = "AlimentiCeliachia";
             else if (CB_PATOLOGIA.EditValue.Equals("13")) destFolder = "Nefrologia";
-            int mese1 = CB_MESI.SelectedIndex + 1;
             // Builds the month folder, e.g. C:/BrivoVio/AlimentiCeliachia/2024/03 for branca 50,
             // year 2024 and March. The XML, its stylesheet and the "Visualizza" check all depend
             // on this one path.
-            FileFattura = string.Format("C:/BrivoVio/{0}/{1}/{2}", destFolder, CB_ANNO.Text, mese1.ToString().PadLeft(2, '0'));
+            FileFattura = string.Format("C:/BrivoVio/{0}/{1}/{2}", destFolder, CB_ANNO.Text, mese.ToString().PadLeft(2, '0'));
             System.IO.Directory.CreateDirectory(FileFattura);
             // The file name is IT + partita IVA + "_" + pharmacy code padded to five digits, e.g.
             // code "123" gives IT<piva>_00123.xml. Printing again for the same month overwrites
@@ -156,8 +155,8 @@ namespace BrivoVio
 
 
             // trasferisco il file fatturapa_v1.2.xsl nella cartella fattura se non c'è
-            if (File.Exists(@"C:\BrivoVio\fatturapa_v1.2.xsl") && !File.Exists(string.Format("C:/BrivoVio/{0}/{1}/{2}/fatturapa_v1.2.xsl", destFolder, CB_ANNO.Text, mese1.ToString().PadLeft(2, '0'))))
-                File.Copy(@"C:\BrivoVio\fatturapa_v1.2.xsl", string.Format("C:/BrivoVio/{0}/{1}/{2}/fatturapa_v1.2.xsl", destFolder, CB_ANNO.Text, mese1.ToString().PadLeft(2, '0')));
+            if (File.Exists(@"C:\BrivoVio\fatturapa_v1.2.xsl") && !File.Exists(string.Format("C:/BrivoVio/{0}/{1}/{2}/fatturapa_v1.2.xsl", destFolder, CB_ANNO.Text, mese.ToString().PadLeft(2, '0'))))
+                File.Copy(@"C:\BrivoVio\fatturapa_v1.2.xsl", string.Format("C:/BrivoVio/{0}/{1}/{2}/fatturapa_v1.2.xsl", destFolder, CB_ANNO.Text, mese.ToString().PadLeft(2, '0')));
 
 
 
@@ -242,12 +241,12 @@ namespace BrivoVio
             DlgFattura dlgFattura = new DlgFattura();
             // Prefills the NSO order fields from the server when an order number exists for this
             // pharmacy, month and branca.
-            NSO dlgFatturaAir = m_ws.FAR_NSO(m_user.Prov, m_idfarma, Convert.ToInt32(CB_ANNO.EditValue), CB_MESI.SelectedIndex + 1, CB_PATOLOGIA.EditValue.ToString());
-            if (dlgFatturaAir != null && !string.IsNullOrEmpty(dlgFatturaAir.Ordine_nso))
+            NSO nso = m_ws.FAR_NSO(m_user.Prov, m_idfarma, Convert.ToInt32(CB_ANNO.EditValue), mese, branca);
+            if (nso != null && !string.IsNullOrEmpty(nso.Ordine_nso))
             {
-                dlgFattura.TB_ORDINENSO.Text = dlgFatturaAir.Ordine_nso;
-                dlgFattura.DE_DATANSO.DateTime = Convert.ToDateTime(dlgFatturaAir.Data_nso);
-                dlgFattura.TB_COMMESSANSO.Text = dlgFatturaAir.Commessa;
+                dlgFattura.TB_ORDINENSO.Text = nso.Ordine_nso;
+                dlgFattura.DE_DATANSO.DateTime = Convert.ToDateTime(nso.Data_nso);
+                dlgFattura.TB_COMMESSANSO.Text = nso.Commessa;
             }
 
             if (dlgFattura.ShowDialog() == DialogResult.OK)
