@@ -26,8 +26,6 @@ namespace BrivoVio
             m_ws = ws;
             m_user = user;
 
-            bombola = new O2Gas[1];
-            // The array returned here replaces the one created above.
             bombola = m_ws.O2Gas_LoadList(m_user.Prov, string.Format("id={0}", id));
 
             LB_ID.Text = bombola[0].ID.ToString();
@@ -79,9 +77,7 @@ namespace BrivoVio
                 DE_DATAEROG.Enabled = true;
                 // For a new dispensing, the date defaults to today in the current culture's short
                 // date format.
-                DateTime dt = DateTime.Now;
-                string s = dt.ToShortDateString();
-                DE_DATAEROG.Text = s;
+                DE_DATAEROG.Text = DateTime.Now.ToShortDateString();
                 bEditAnag = true;
             }
         }
@@ -239,7 +235,7 @@ namespace BrivoVio
                         bombola[0].Paziente.NascitaData = DE_DATANASC.Text;
                         bombola[0].Paziente.ResidenzaComune = TB_LOCRES.Text;
                         bombola[0].Paziente.ResidenzaIndirizzo = TB_INDRES.Text;
-                        bombola[0].Paziente.ResidenzaProvincia = TB_PROVRES.Text; ;
+                        bombola[0].Paziente.ResidenzaProvincia = TB_PROVRES.Text;
                         bombola[0].Paziente.ResidenzaCap = TB_CAPRES.Text;
                         bombola[0].Paziente.DomicilioComune = TB_COMDOM.Text;
                         bombola[0].Paziente.DomicilioProvincia = TB_PROVDOM.Text;
