@@ -103,8 +103,8 @@ namespace BrivoVio
 
 		private void RB_OPERAZIONE_SelectedIndexChanged(object sender, EventArgs e)
 		{
-			string requestXml = string.Format(" {0} AND farmacia={1}  ORDER BY O2Gas.id", this.RB_OPERAZIONE.EditValue, this.m_IDFarma);
-			this.GV_PRODOTTI.DataSource = this.m_ws.O2Gas_LoadList(this.m_user.Prov, requestXml);
+			string filtro = string.Format(" {0} AND farmacia={1}  ORDER BY O2Gas.id", this.RB_OPERAZIONE.EditValue, this.m_IDFarma);
+			this.GV_PRODOTTI.DataSource = this.m_ws.O2Gas_LoadList(this.m_user.Prov, filtro);
 		}
 
 		private void O2Gas_DoubleClick(object sender, EventArgs e)
@@ -114,8 +114,7 @@ namespace BrivoVio
 			{
 				return;
 			}
-			string iD_O2Gassoso = focusedId.ToString();
-			BrivoVio.O2GasMainErog o2GasMainErog = new BrivoVio.O2GasMainErog(this.m_ws, this.m_user, iD_O2Gassoso);
+			BrivoVio.O2GasMainErog o2GasMainErog = new BrivoVio.O2GasMainErog(this.m_ws, this.m_user, focusedId.ToString());
 			o2GasMainErog.ShowDialog();
 			o2GasMainErog.Dispose();
 			this.RB_OPERAZIONE_SelectedIndexChanged(null, null);
@@ -222,7 +221,7 @@ namespace BrivoVio
 			gridLevelNode.RelationName = "Level1";
 			DevExpress.XtraGrid.GridLevelNode gridLevelNode2 = new DevExpress.XtraGrid.GridLevelNode();
 			gridLevelNode2.RelationName = "Level2";
-			this.GV_PRODOTTI.LevelTree.Nodes.AddRange(new DevExpress.XtraGrid.GridLevelNode[2]
+			this.GV_PRODOTTI.LevelTree.Nodes.AddRange(new DevExpress.XtraGrid.GridLevelNode[]
 			{
 				gridLevelNode,
 				gridLevelNode2
@@ -233,7 +232,7 @@ namespace BrivoVio
 			this.GV_PRODOTTI.Name = "GV_PRODOTTI";
 			this.GV_PRODOTTI.Size = new System.Drawing.Size(976, 332);
 			this.GV_PRODOTTI.TabIndex = 34;
-			this.GV_PRODOTTI.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[2]
+			this.GV_PRODOTTI.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[]
 			{
 				this.gridView1,
 				this.gridView2
@@ -241,7 +240,7 @@ namespace BrivoVio
 			this.gridView1.ActiveFilterEnabled = false;
 			this.gridView1.Appearance.FooterPanel.BackColor = System.Drawing.Color.FromArgb(224, 224, 224);
 			this.gridView1.Appearance.FooterPanel.Options.UseBackColor = true;
-			this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[13]
+			this.gridView1.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[]
 			{
 				this.colID,
 				this.colSG,
@@ -300,7 +299,7 @@ namespace BrivoVio
 			this.colSerialnum.Caption = "Matricola";
 			this.colSerialnum.FieldName = "Serialnum";
 			this.colSerialnum.Name = "colSerialnum";
-			this.colSerialnum.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[1]
+			this.colSerialnum.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[]
 			{
 				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Count)
 			});
@@ -314,7 +313,7 @@ namespace BrivoVio
 			this.colLotto.Width = 98;
 			this.colLitri.FieldName = "Litri";
 			this.colLitri.Name = "colLitri";
-			this.colLitri.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[1]
+			this.colLitri.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[]
 			{
 				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Sum, "Litri", "{0:n0}")
 			});
@@ -324,7 +323,7 @@ namespace BrivoVio
 			this.colGiacenza.Caption = "Giacenza";
 			this.colGiacenza.FieldName = "Giacenza";
 			this.colGiacenza.Name = "colGiacenza";
-			this.colGiacenza.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[1]
+			this.colGiacenza.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[]
 			{
 				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Average, "Giacenza", "{0:n0}")
 			});
@@ -346,7 +345,7 @@ namespace BrivoVio
 			this.colGiorniEsercizio.Caption = "GG Esercizio";
 			this.colGiorniEsercizio.FieldName = "GiorniEsercizio";
 			this.colGiorniEsercizio.Name = "colGiorniEsercizio";
-			this.colGiorniEsercizio.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[1]
+			this.colGiorniEsercizio.Summary.AddRange(new DevExpress.XtraGrid.GridSummaryItem[]
 			{
 				new DevExpress.XtraGrid.GridColumnSummaryItem(DevExpress.Data.SummaryItemType.Average, "GiorniEsercizio", "{0:n0}")
 			});
@@ -365,7 +364,7 @@ namespace BrivoVio
 			this.RB_OPERAZIONE.EditValue = "data_erogazione is null";
 			this.RB_OPERAZIONE.Location = new System.Drawing.Point(12, 18);
 			this.RB_OPERAZIONE.Name = "RB_OPERAZIONE";
-			this.RB_OPERAZIONE.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[3]
+			this.RB_OPERAZIONE.Properties.Items.AddRange(new DevExpress.XtraEditors.Controls.RadioGroupItem[]
 			{
 				new DevExpress.XtraEditors.Controls.RadioGroupItem("data_erogazione is null", "Bombole disponibili"),
 				new DevExpress.XtraEditors.Controls.RadioGroupItem("data_erogazione is not null AND data_rientro is null", "Bombole in esercizio non rientrate"),
@@ -380,7 +379,7 @@ namespace BrivoVio
 			this.GV_DISPONIBILITA.Anchor = (AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right);
 			DevExpress.XtraGrid.GridLevelNode gridLevelNode3 = new DevExpress.XtraGrid.GridLevelNode();
 			gridLevelNode3.RelationName = "Level1";
-			this.GV_DISPONIBILITA.LevelTree.Nodes.AddRange(new DevExpress.XtraGrid.GridLevelNode[1]
+			this.GV_DISPONIBILITA.LevelTree.Nodes.AddRange(new DevExpress.XtraGrid.GridLevelNode[]
 			{
 				gridLevelNode3
 			});
@@ -390,13 +389,13 @@ namespace BrivoVio
 			this.GV_DISPONIBILITA.Name = "GV_DISPONIBILITA";
 			this.GV_DISPONIBILITA.Size = new System.Drawing.Size(976, 156);
 			this.GV_DISPONIBILITA.TabIndex = 38;
-			this.GV_DISPONIBILITA.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[2]
+			this.GV_DISPONIBILITA.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[]
 			{
 				this.gridView3,
 				this.gridView4
 			});
 			this.gridView3.ActiveFilterEnabled = false;
-			this.gridView3.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[6]
+			this.gridView3.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[]
 			{
 				this.colDistretto,
 				this.colComune,
