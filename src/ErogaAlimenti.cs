@@ -529,7 +529,7 @@ namespace BrivoVio
 
             }
 
-        private void Erogazione_Shown(object sender, EventArgs e)
+        private void ErogaAlimenti_Shown(object sender, EventArgs e)
             {
             TB_PRODOTTO.Focus();
             }
@@ -1351,7 +1351,7 @@ namespace BrivoVio
             this.Name = "ErogaAlimenti";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Alimenti privi di Glutine";
-            this.Shown += new System.EventHandler(this.Erogazione_Shown);
+            this.Shown += new System.EventHandler(this.ErogaAlimenti_Shown);
             ((System.ComponentModel.ISupportInitialize)(this.GV_PRODOTTI)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.ProdottiBindingSource)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
