@@ -106,16 +106,16 @@ namespace BrivoVio
             // Cerca per Numero Pt
             else if (ricerca.Length < 10 && ricerca.Length > 0)
             {
-                Boolean bestnum = true;
+                Boolean bNumerico = true;
                 foreach (Char tcar in ricerca.ToCharArray())
                 {
                     if (tcar < '0' || tcar > '9')
                     {
-                        bestnum = false;
+                        bNumerico = false;
                         break;
                     }
                 }
-                if (bestnum.Equals(false))
+                if (bNumerico.Equals(false))
                 {
                     LB_RES.Text = "Numero di PT/Autorizzazione non valido, inserire solo numeri";
                     TB_PTN.Text = "";
